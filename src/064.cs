@@ -1,0 +1,1640 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Media;
+using PABCSystem;
+using GraphABC;
+using GraphABCHelper;
+using System.Windows.Forms;
+using ABCObjects;
+
+namespace d
+{
+[bm(9,"\u0006System\u001ASystem.Collections.Generic\u0012System.Collections\tSystem.IO\u001ESystem.Runtime.InteropServices\u000ESystem.Drawing\u0018System.Drawing.Drawing2D\u0014System.Windows.Forms\u0010System.Threading")] public class Program
+{
+public static int a;
+public static int b;
+public static int a1;
+public static int b1;
+public static int a2;
+public static int b2;
+public static int a3;
+public static int b3;
+public static int a4;
+public static int b4;
+public static int a5;
+public static int b5;
+public static int a6;
+public static int b6;
+public static int a7;
+public static int b7;
+public static int a8;
+public static int b8;
+public static int a9;
+public static int b9;
+public static int a10;
+public static int b10;
+public static int a11;
+public static int b11;
+public static int a12;
+public static int b12;
+public static int a13;
+public static int b13;
+public static int a14;
+public static int b14;
+public static int a15;
+public static int b15;
+public static int a16;
+public static int b16;
+public static int c;
+public static int nirede;
+public static int kl;
+public static int lv;
+public static int n;
+public static int m;
+public static int step;
+public static int sony;
+public static int obsy;
+public static int jem1;
+public static int jem2;
+public static int gutardy;
+public static int jem;
+public static string t;
+public static ABCObjects.PictureABC p;
+public static at x;
+public static ABCObjects.StarABC z;
+public static ABCObjects.CircleABC krug;
+public static bool bn;
+[STAThread] public static void Main()
+{
+// Order matters. bp prepares the libraries, bq creates the grid x, and bo draws the menu and
+// indexes x, so x must exist before bo runs.
+bp();
+bq();
+bo();
+GraphABC_implementation______.GraphABC_implementation______.ej();
+PABCSystem_implementation______.PABCSystem_implementation______.ee();
+}
+/// <summary>
+/// Redraws the move counter and the cells around the player after a key press. Neighbours outside
+/// 1..jem1 rows or 1..jem2 columns are skipped, so the edge frame is never painted.
+/// </summary>
+public static void Komek_2()
+{
+GraphABC.GraphABC.Brush().Color= Color.Cyan;
+GraphABC.GraphABC.Rectangle(a15,b15,a16,b16);
+GraphABC.GraphABC.Font().Color= Color.Black;
+t=("Ädim sany: "+PABCSystem.PABCSystem.IntToStr(step));
+GraphABC.GraphABC.TextOut((a15+a16)/2-GraphABC.GraphABC.TextWidth(t)/2,(b15+b16)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.Font().Color= Color.Yellow;
+GraphABC.GraphABC.Brush().Color= Color.ForestGreen;
+GraphABC.GraphABC.Pen().Color= Color.ForestGreen;
+int e = 0;
+int f = 0;
+int g = 0;
+int h = 0;
+int i = 0;
+int l = 0;
+int o = 0;
+int r = 0;
+// First pass: every neighbour is filled green so the old picture of that cell is covered. Second
+// pass: the current content is drawn on top.
+int u = n+1;
+for(e=n-1; e<=u; e++) {
+if (e>jem1 || e<1) continue;
+int w = m+1;
+for(f=m-1; f<=w; f++) {
+if (f>jem2 || f<1) continue;
+g=a11+(f-1)*kl;
+h=b11+(e-1)*kl;
+i=a11+f*kl;
+l=b11+e*kl;
+GraphABC.GraphABC.Rectangle(g,h,i,l);
+}}
+GraphABC.GraphABC.Pen().Color= Color.Black;
+int y = n+1;
+for(e=n-1; e<=y; e++) {
+if (e>jem1 || e<1) continue;
+int aa = m+1;
+for(f=m-1; f<=aa; f++) {
+if (f>jem2 || f<1) continue;
+g=a11+(f-1)*kl;
+h=b11+(e-1)*kl;
+i=a11+f*kl;
+l=b11+e*kl;
+if (x[e].NullBasedArray[f]==1) {
+GraphABC.GraphABC.Brush().Color= Color.Yellow;
+GraphABC.GraphABC.Rectangle(g,h,i,l);
+}
+if (x[e].NullBasedArray[f]==2) {
+z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,4,Color.Yellow);
+}
+if (x[e].NullBasedArray[f]==3) {
+o=(g+i)/2;
+r=h+kl/2;
+GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
+GraphABC.GraphABC.Pen().Color= Color.Yellow;
+GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+GraphABC.GraphABC.Pen().Color= Color.Red;
+GraphABC.GraphABC.Pen().Width= 4;
+GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Pen().Color= Color.Black;
+GraphABC.GraphABC.Pen().Width= 1;
+}
+if (x[e].NullBasedArray[f]==4) {
+o=(g+i)/2;
+r=h+kl/7;
+z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,5,Color.Orange);
+krug = new ABCObjects.CircleABC(o,r,kl/8,Color.Orange);
+}
+if (x[e].NullBasedArray[f]==5) {
+o=(g+i)/2;
+r=h+kl/2;
+GraphABC.GraphABC.Brush().Color= Color.Gold;
+GraphABC.GraphABC.Pen().Color= Color.Black;
+GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+GraphABC.GraphABC.Pen().Color= Color.Red;
+GraphABC.GraphABC.Pen().Width= 4;
+GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Pen().Color= Color.Black;
+GraphABC.GraphABC.Pen().Width= 1;
+}
+// Player on a target: the yellow target star is drawn first, then the orange player star and head
+// over it.
+if (x[e].NullBasedArray[f]==6) {
+z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,4,Color.Yellow);
+o=(g+i)/2;
+r=h+kl/7;
+z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,5,Color.Orange);
+krug = new ABCObjects.CircleABC(o,r,kl/8,Color.Orange);
+}
+}}
+}
+/// <summary>
+/// Draws a full level from x. The board is a square of side a11 = window width / 3, starting at
+/// (a11, window height / 5). Rows run down and columns run across.
+/// </summary>
+public static void Komek()
+{
+if (jem1>jem2) jem = jem1; else jem = jem2;
+a11 = GraphABC.GraphABC.Window().Width / 3;
+// Cell size fits the larger side into the square. For example, a width of 1500 gives a11 = 500,
+// and a 9-wide level gives kl = 55, so a 9x8 board uses 495 by 440 pixels.
+kl = a11 / jem;
+a12= a11+  a11;
+b11= GraphABC.GraphABC.Window().Height / 5;
+b12= b11+  a11;
+GraphABC.GraphABC.Brush().Color= Color.ForestGreen;
+GraphABC.GraphABC.Rectangle(a11,b11,a12,b12);
+a15 = a11;
+a16= a12;
+// The move counter box sits one fifteenth of the window height below the board and is as wide as
+// the board.
+b15= b12+  GraphABC.GraphABC.Window().Height / 15;
+b16= b15+  GraphABC.GraphABC.Window().Height / 15;
+GraphABC.GraphABC.Brush().Color= Color.Cyan;
+GraphABC.GraphABC.Rectangle(a15,b15,a16,b16);
+int e, f, g, h, i, l, o, r, s;
+// The restart button lies to the right of the board, width/15 from its edge and 2*width/15 wide.
+int u = a12+  GraphABC.GraphABC.Window().Width / 15;
+s= u+  2*GraphABC.GraphABC.Window().Width / 15;
+int w = b11+  GraphABC.GraphABC.Window().Height / 15;
+GraphABC.GraphABC.Rectangle(u,b11,s,w);
+t=("Täzeden");
+GraphABC.GraphABC.Font().Color= Color.Black;
+GraphABC.GraphABC.TextOut((u+s)/2-GraphABC.GraphABC.TextWidth(t)/2,(b11+w)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+// The counter is reset and drawn here, so every level setter shows 0 moves even though it assigns
+// step after calling this.
+step = 0;
+t=("Ädim sany: "+PABCSystem.PABCSystem.IntToStr(step));
+GraphABC.GraphABC.TextOut((a15+a16)/2-GraphABC.GraphABC.TextWidth(t)/2,(b15+b16)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.Font().Color= Color.Yellow;
+int y = jem1;
+for(e=1; e<=y; e++) {
+int aa = jem2;
+for(f=1; f<=aa; f++) {
+g=a11+(f-1)*kl;
+h=b11+(e-1)*kl;
+i=a11+f*kl;
+l=b11+e*kl;
+// The green board background is drawn once first, so floor cells (0) need no drawing of their own.
+if (x[e].NullBasedArray[f]==1) {
+GraphABC.GraphABC.Brush().Color= Color.Yellow;
+GraphABC.GraphABC.Rectangle(g,h,i,l);
+}
+if (x[e].NullBasedArray[f]==2) {
+z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,4,Color.Yellow);
+}
+if (x[e].NullBasedArray[f]==3) {
+o=(g+i)/2;
+r=h+kl/2;
+GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
+GraphABC.GraphABC.Pen().Color= Color.Yellow;
+GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+GraphABC.GraphABC.Pen().Color= Color.Red;
+GraphABC.GraphABC.Pen().Width= 4;
+GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Pen().Color= Color.Black;
+GraphABC.GraphABC.Pen().Width= 1;
+}
+if (x[e].NullBasedArray[f]==4) {
+o=(g+i)/2;
+r=h+kl/7;
+z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,5,Color.Orange);
+krug = new ABCObjects.CircleABC(o,r,kl/8,Color.Orange);
+}
+if (x[e].NullBasedArray[f]==5) {
+o=(g+i)/2;
+r=h+kl/2;
+GraphABC.GraphABC.Brush().Color= Color.Gold;
+GraphABC.GraphABC.Pen().Color= Color.Black;
+GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+GraphABC.GraphABC.Pen().Color= Color.Red;
+GraphABC.GraphABC.Pen().Width= 4;
+GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Pen().Color= Color.Black;
+GraphABC.GraphABC.Pen().Width= 1;
+}
+}}
+}
+/// <summary>
+/// Levels 1 and 2 clear only the playing area. They rely on the wall frame that bo placed in rows
+/// and columns 0, 9 and 10, plus their own walls.
+/// </summary>
+public static void Dereje_1()
+{
+jem1 = 8;
+jem2 = 8;
+int e, f;
+int g = jem1;
+for(e=1; e<=g; e++) {
+int h = jem2;
+for(f=1; f<=h; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[5].NullBasedArray[6]=4;
+n = 5;
+m = 6;
+x[4].NullBasedArray[2]=2;
+x[5].NullBasedArray[8]=2;
+x[7].NullBasedArray[5]=2;
+x[2].NullBasedArray[6]=2;
+x[6].NullBasedArray[5]=3;
+x[5].NullBasedArray[7]=3;
+x[4].NullBasedArray[5]=3;
+x[4].NullBasedArray[6]=3;
+x[1].NullBasedArray[5]=1;
+x[1].NullBasedArray[6]=1;
+x[1].NullBasedArray[7]=1;
+x[2].NullBasedArray[5]=1;
+x[2].NullBasedArray[7]=1;
+x[3].NullBasedArray[1]=1;
+x[3].NullBasedArray[2]=1;
+x[3].NullBasedArray[3]=1;
+x[3].NullBasedArray[4]=1;
+x[3].NullBasedArray[5]=1;
+x[3].NullBasedArray[7]=1;
+x[4].NullBasedArray[1]=1;
+x[4].NullBasedArray[7]=1;
+x[4].NullBasedArray[8]=1;
+x[5].NullBasedArray[1]=1;
+x[5].NullBasedArray[2]=1;
+x[5].NullBasedArray[3]=1;
+x[5].NullBasedArray[4]=1;
+x[6].NullBasedArray[4]=1;
+x[6].NullBasedArray[6]=1;
+x[6].NullBasedArray[7]=1;
+x[6].NullBasedArray[8]=1;
+x[7].NullBasedArray[4]=1;
+x[7].NullBasedArray[6]=1;
+x[8].NullBasedArray[4]=1;
+x[8].NullBasedArray[5]=1;
+x[8].NullBasedArray[6]=1;
+// Komek must run after the cells are filled, since it draws straight from x.
+Komek();
+// obsy is the number of target cells, counting those already holding a box (codes 2 and 5). sony
+// is the number already holding one (code 5). Level 1 has four empty targets, so 4 and 0.
+obsy = 4;
+sony = 0;
+step = 0;
+}
+public static void Dereje_2()
+{
+jem1 = 9;
+jem2 = 9;
+int e, f;
+int g = jem1;
+for(e=1; e<=g; e++) {
+int h = jem2;
+for(f=1; f<=h; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[8].NullBasedArray[4]=2;
+x[8].NullBasedArray[5]=2;
+x[8].NullBasedArray[6]=2;
+x[3].NullBasedArray[3]=3;
+x[3].NullBasedArray[4]=3;
+x[4].NullBasedArray[3]=3;
+x[4].NullBasedArray[2]=4;
+n = 4;
+m = 2;
+x[1].NullBasedArray[1]=1;
+x[1].NullBasedArray[2]=1;
+x[1].NullBasedArray[3]=1;
+x[1].NullBasedArray[4]=1;
+x[1].NullBasedArray[5]=1;
+x[2].NullBasedArray[1]=1;
+x[2].NullBasedArray[5]=1;
+x[2].NullBasedArray[6]=1;
+x[2].NullBasedArray[7]=1;
+x[2].NullBasedArray[8]=1;
+x[2].NullBasedArray[9]=1;
+x[3].NullBasedArray[1]=1;
+x[3].NullBasedArray[5]=1;
+x[3].NullBasedArray[6]=1;
+x[3].NullBasedArray[9]=1;
+x[4].NullBasedArray[1]=1;
+x[4].NullBasedArray[9]=1;
+x[5].NullBasedArray[1]=1;
+x[5].NullBasedArray[2]=1;
+x[5].NullBasedArray[3]=1;
+x[5].NullBasedArray[4]=1;
+x[5].NullBasedArray[5]=1;
+x[5].NullBasedArray[9]=1;
+x[6].NullBasedArray[5]=1;
+x[6].NullBasedArray[7]=1;
+x[6].NullBasedArray[8]=1;
+x[6].NullBasedArray[9]=1;
+x[7].NullBasedArray[3]=1;
+x[7].NullBasedArray[4]=1;
+x[7].NullBasedArray[5]=1;
+x[7].NullBasedArray[8]=1;
+x[8].NullBasedArray[3]=1;
+x[8].NullBasedArray[8]=1;
+x[9].NullBasedArray[3]=1;
+x[9].NullBasedArray[4]=1;
+x[9].NullBasedArray[5]=1;
+x[9].NullBasedArray[6]=1;
+x[9].NullBasedArray[7]=1;
+x[9].NullBasedArray[8]=1;
+Komek();
+obsy = 3;
+sony = 0;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_3()
+{
+jem1 = 6;
+jem2 = 8;
+int e, f;
+int g = 10;
+// Levels from 3 on first fill an 11x11 block with walls and then clear the playing area. Cells
+// left over from a larger previous level therefore become walls, and moves can never run off the
+// board.
+for(e=0; e<=g; e++) {
+int h = 10;
+for(f=0; f<=h; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int i = jem1;
+for(e=1; e<=i; e++) {
+int l = jem2;
+for(f=1; f<=l; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[3].NullBasedArray[3]=4;
+n = 3;
+m = 3;
+x[4].NullBasedArray[3]=3;
+x[3].NullBasedArray[4]=3;
+x[3].NullBasedArray[6]=3;
+x[4].NullBasedArray[5]=3;
+x[4].NullBasedArray[7]=5;
+x[2].NullBasedArray[6]=2;
+x[2].NullBasedArray[7]=2;
+x[3].NullBasedArray[7]=2;
+x[5].NullBasedArray[7]=2;
+x[1].NullBasedArray[2]=1;
+x[1].NullBasedArray[3]=1;
+x[1].NullBasedArray[4]=1;
+x[1].NullBasedArray[5]=1;
+x[1].NullBasedArray[6]=1;
+x[1].NullBasedArray[7]=1;
+x[1].NullBasedArray[8]=1;
+x[2].NullBasedArray[1]=1;
+x[2].NullBasedArray[2]=1;
+x[2].NullBasedArray[4]=1;
+x[2].NullBasedArray[5]=1;
+x[2].NullBasedArray[8]=1;
+x[3].NullBasedArray[1]=1;
+x[3].NullBasedArray[8]=1;
+x[4].NullBasedArray[1]=1;
+x[4].NullBasedArray[8]=1;
+x[5].NullBasedArray[1]=1;
+x[5].NullBasedArray[2]=1;
+x[5].NullBasedArray[3]=1;
+x[5].NullBasedArray[4]=1;
+x[5].NullBasedArray[8]=1;
+x[6].NullBasedArray[4]=1;
+x[6].NullBasedArray[5]=1;
+x[6].NullBasedArray[6]=1;
+x[6].NullBasedArray[7]=1;
+x[6].NullBasedArray[8]=1;
+Komek();
+obsy = 5;
+// One box starts on a target (code 5 at row 4, column 8), so sony starts at 1 out of obsy 5.
+sony = 1;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_4()
+{
+jem1 = 7;
+jem2 = 6;
+int e, f;
+int g = 10;
+for(e=0; e<=g; e++) {
+int h = 10;
+for(f=0; f<=h; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int i = jem1;
+for(e=1; e<=i; e++) {
+int l = jem2;
+for(f=1; f<=l; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[4].NullBasedArray[3]=4;
+n = 4;
+m = 3;
+x[2].NullBasedArray[3]=2;
+x[5].NullBasedArray[4]=3;
+x[4].NullBasedArray[2]=5;
+x[1].NullBasedArray[1]=1;
+x[1].NullBasedArray[2]=1;
+x[1].NullBasedArray[3]=1;
+x[1].NullBasedArray[4]=1;
+x[2].NullBasedArray[1]=1;
+x[2].NullBasedArray[4]=1;
+x[3].NullBasedArray[1]=1;
+x[3].NullBasedArray[4]=1;
+x[3].NullBasedArray[5]=1;
+x[3].NullBasedArray[6]=1;
+x[4].NullBasedArray[1]=1;
+x[4].NullBasedArray[6]=1;
+x[5].NullBasedArray[1]=1;
+x[5].NullBasedArray[6]=1;
+x[6].NullBasedArray[1]=1;
+x[6].NullBasedArray[4]=1;
+x[6].NullBasedArray[5]=1;
+x[6].NullBasedArray[6]=1;
+x[7].NullBasedArray[1]=1;
+x[7].NullBasedArray[2]=1;
+x[7].NullBasedArray[3]=1;
+x[7].NullBasedArray[4]=1;
+Komek();
+obsy = 2;
+sony = 1;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_5()
+{
+jem1 = 7;
+jem2 = 6;
+int e, f;
+int g = 10;
+for(e=0; e<=g; e++) {
+int h = 10;
+for(f=0; f<=h; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int i = jem1;
+for(e=1; e<=i; e++) {
+int l = jem1;
+for(f=1; f<=l; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[4].NullBasedArray[4]=5;
+x[5].NullBasedArray[4]=5;
+x[3].NullBasedArray[4]=4;
+n = 3;
+m = 4;
+x[4].NullBasedArray[3]=3;
+x[5].NullBasedArray[3]=2;
+int o = jem1;
+for(e=1; e<=o; e++) {
+x[e].NullBasedArray[1]=1;
+x[1].NullBasedArray[e]=1;
+x[jem1].NullBasedArray[e]=1;
+x[e].NullBasedArray[6]=1;
+}
+x[3].NullBasedArray[3]=1;
+Komek();
+obsy = 3;
+// Two boxes start on targets, so the level is won when the one remaining box reaches the last
+// target.
+sony = 2;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_6()
+{
+jem1 = 6;
+jem2 = 9;
+int e, f;
+int g = 10;
+for(e=0; e<=g; e++) {
+int h = 10;
+for(f=0; f<=h; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int i = jem1;
+for(e=1; e<=i; e++) {
+int l = jem2;
+for(f=1; f<=l; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[5].NullBasedArray[7]=4;
+n = 5;
+m = 7;
+x[3].NullBasedArray[7]=3;
+x[4].NullBasedArray[7]=3;
+x[5].NullBasedArray[3]=2;
+x[5].NullBasedArray[5]=2;
+x[1].NullBasedArray[3]=1;
+x[1].NullBasedArray[4]=1;
+x[1].NullBasedArray[5]=1;
+x[1].NullBasedArray[6]=1;
+x[2].NullBasedArray[1]=1;
+x[2].NullBasedArray[2]=1;
+x[2].NullBasedArray[3]=1;
+x[2].NullBasedArray[6]=1;
+x[2].NullBasedArray[7]=1;
+x[2].NullBasedArray[8]=1;
+x[2].NullBasedArray[9]=1;
+x[3].NullBasedArray[1]=1;
+x[3].NullBasedArray[9]=1;
+x[4].NullBasedArray[1]=1;
+x[4].NullBasedArray[3]=1;
+x[4].NullBasedArray[6]=1;
+x[4].NullBasedArray[9]=1;
+x[5].NullBasedArray[1]=1;
+x[5].NullBasedArray[6]=1;
+x[5].NullBasedArray[9]=1;
+int o = jem2;
+for(e=1; e<=o; e++) {
+x[6].NullBasedArray[e]=1;
+}
+Komek();
+obsy = 2;
+sony = 0;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_7()
+{
+jem1 = 6;
+jem2 = 8;
+int e, f;
+int g = 10;
+for(e=0; e<=g; e++) {
+int h = 10;
+for(f=0; f<=h; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int i = jem1;
+for(e=1; e<=i; e++) {
+int l = jem2;
+for(f=1; f<=l; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[3].NullBasedArray[4]=5;
+x[3].NullBasedArray[5]=5;
+x[3].NullBasedArray[7]=4;
+n = 3;
+m = 7;
+x[3].NullBasedArray[6]=3;
+x[3].NullBasedArray[3]=2;
+int o = jem2;
+for(e=1; e<=o; e++) {
+x[1].NullBasedArray[e]=1;
+}
+x[2].NullBasedArray[1]=1;
+x[2].NullBasedArray[8]=1;
+x[3].NullBasedArray[1]=1;
+x[3].NullBasedArray[8]=1;
+x[4].NullBasedArray[1]=1;
+x[4].NullBasedArray[8]=1;
+x[5].NullBasedArray[1]=1;
+x[5].NullBasedArray[2]=1;
+x[5].NullBasedArray[3]=1;
+x[5].NullBasedArray[4]=1;
+x[5].NullBasedArray[5]=1;
+x[5].NullBasedArray[8]=1;
+x[6].NullBasedArray[5]=1;
+x[6].NullBasedArray[6]=1;
+x[6].NullBasedArray[7]=1;
+x[6].NullBasedArray[8]=1;
+Komek();
+obsy = 3;
+sony = 2;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_8()
+{
+jem1 = 7;
+jem2 = 8;
+int e, f;
+int g = 10;
+for(e=0; e<=g; e++) {
+int h = 10;
+for(f=0; f<=h; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int i = jem1;
+for(e=1; e<=i; e++) {
+int l = jem2;
+for(f=1; f<=l; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[4].NullBasedArray[5]=4;
+n = 4;
+m = 5;
+x[3].NullBasedArray[5]=3;
+x[4].NullBasedArray[4]=3;
+x[4].NullBasedArray[6]=3;
+x[5].NullBasedArray[5]=3;
+x[3].NullBasedArray[4]=2;
+x[3].NullBasedArray[6]=2;
+x[5].NullBasedArray[4]=2;
+x[5].NullBasedArray[6]=2;
+int o = jem1;
+for(e=1; e<=o; e++) {
+x[e].NullBasedArray[8]=1;
+}
+int p = jem2;
+for(e=2; e<=p; e++) {
+x[7].NullBasedArray[e]=1;
+}
+int q = jem2;
+for(e=2; e<=q; e++) {
+x[1].NullBasedArray[e]=1;
+}
+x[2].NullBasedArray[2]=1;
+x[3].NullBasedArray[2]=1;
+x[4].NullBasedArray[2]=1;
+x[4].NullBasedArray[1]=1;
+x[5].NullBasedArray[1]=1;
+x[6].NullBasedArray[1]=1;
+x[7].NullBasedArray[1]=1;
+Komek();
+obsy = 4;
+sony = 0;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_9()
+{
+// This level is 17 by 29, larger than the 11x11 frame other levels use. The wall fill therefore
+// spans 0..29 in both directions, taking the larger of jem1 and jem2.
+jem1 = 17;
+jem2 = 29;
+int e, f, g;
+if (jem1>jem2) g = jem1; else g = jem2;
+int h = g;
+for(e=0; e<=h; e++) {
+int i = g;
+for(f=0; f<=i; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int l = jem1;
+for(e=1; e<=l; e++) {
+int o = jem2;
+for(f=1; f<=o; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[16].NullBasedArray[4]=4;
+n = 16;
+m = 4;
+x[15].NullBasedArray[3]=3;
+x[16].NullBasedArray[2]=2;
+int r = jem2;
+for(e=2; e<=r; e++) {
+x[1].NullBasedArray[e]=1;
+}
+int s = jem1-2;
+for(e=1; e<=s; e++) {
+x[e].NullBasedArray[2]=1;
+}
+x[15].NullBasedArray[1]=1;
+x[16].NullBasedArray[1]=1;
+x[17].NullBasedArray[1]=1;
+int v = jem2;
+for(e=2; e<=v; e++) {
+x[17].NullBasedArray[e]=1;
+}
+int w = jem1;
+for(e=2; e<=w; e++) {
+x[e].NullBasedArray[29]=1;
+}
+int y = 27;
+for(e=4; e<=y; e++) {
+x[3].NullBasedArray[e]=1;
+}
+int aa = 15;
+for(e=4; e<=aa; e++) {
+x[e].NullBasedArray[4]=1;
+}
+int ab = 15;
+for(e=4; e<=ab; e++) {
+x[e].NullBasedArray[27]=1;
+}
+int ac = 25;
+for(e=6; e<=ac; e++) {
+x[5].NullBasedArray[e]=1;
+}
+int ad = 16;
+for(e=5; e<=ad; e++) {
+x[e].NullBasedArray[6]=1;
+}
+int ae = 26;
+for(e=8; e<=ae; e++) {
+x[15].NullBasedArray[e]=1;
+}
+int af = 15;
+for(e=7; e<=af; e++) {
+x[e].NullBasedArray[8]=1;
+}
+int ag = 13;
+for(e=5; e<=ag; e++) {
+x[e].NullBasedArray[25]=1;
+}
+int ah = 23;
+for(e=9; e<=ah; e++) {
+x[7].NullBasedArray[e]=1;
+}
+int ai = 24;
+for(e=10; e<=ai; e++) {
+x[13].NullBasedArray[e]=1;
+}
+int aj = 12;
+for(e=9; e<=aj; e++) {
+x[e].NullBasedArray[10]=1;
+}
+int ak = 11;
+for(e=8; e<=ak; e++) {
+x[e].NullBasedArray[23]=1;
+}
+int al = 21;
+for(e=11; e<=al; e++) {
+x[9].NullBasedArray[e]=1;
+}
+int am = 22;
+for(e=12; e<=am; e++) {
+x[11].NullBasedArray[e]=1;
+}
+Komek();
+obsy = 1;
+sony = 0;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_10()
+{
+jem1 = 8;
+jem2 = 11;
+int e, f, g;
+if (jem1>jem2) g = jem1; else g = jem2;
+int h = g;
+for(e=0; e<=h; e++) {
+int i = g;
+for(f=0; f<=i; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int l = jem1;
+for(e=1; e<=l; e++) {
+int o = jem2;
+for(f=1; f<=o; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[5].NullBasedArray[3]=4;
+n = 5;
+m = 3;
+x[5].NullBasedArray[5]=3;
+x[5].NullBasedArray[7]=3;
+x[5].NullBasedArray[9]=3;
+x[2].NullBasedArray[8]=2;
+x[3].NullBasedArray[8]=2;
+x[4].NullBasedArray[8]=2;
+int r = 9;
+for(e=1; e<=r; e++) {
+x[8].NullBasedArray[e]=1;
+}
+int s = 7;
+for(e=1; e<=s; e++) {
+x[4].NullBasedArray[e]=1;
+}
+int v = 8;
+for(e=4; e<=v; e++) {
+x[e].NullBasedArray[1]=1;
+}
+int w = 6;
+for(e=1; e<=w; e++) {
+x[e].NullBasedArray[11]=1;
+}
+int y = 3;
+for(e=1; e<=y; e++) {
+x[e].NullBasedArray[7]=1;
+}
+int aa = 10;
+for(e=8; e<=aa; e++) {
+x[1].NullBasedArray[e]=1;
+}
+x[7].NullBasedArray[9]=1;
+x[6].NullBasedArray[9]=1;
+x[6].NullBasedArray[10]=1;
+x[3].NullBasedArray[9]=1;
+x[4].NullBasedArray[9]=1;
+x[6].NullBasedArray[3]=1;
+x[6].NullBasedArray[5]=1;
+x[6].NullBasedArray[7]=1;
+Komek();
+obsy = 3;
+sony = 0;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_11()
+{
+jem1 = 8;
+jem2 = 9;
+int e, f, g;
+if (jem1>jem2) g = jem1; else g = jem2;
+int h = g;
+for(e=0; e<=h; e++) {
+int i = g;
+for(f=0; f<=i; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int l = jem1;
+for(e=1; e<=l; e++) {
+int o = jem2;
+for(f=1; f<=o; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[3].NullBasedArray[7]=4;
+n = 3;
+m = 7;
+x[4].NullBasedArray[7]=3;
+x[5].NullBasedArray[7]=3;
+x[5].NullBasedArray[3]=2;
+x[5].NullBasedArray[4]=2;
+int r = 8;
+for(e=3; e<=r; e++) {
+x[1].NullBasedArray[e]=1;
+}
+int s = 9;
+for(e=4; e<=s; e++) {
+x[7].NullBasedArray[e]=1;
+}
+int v = 4;
+for(e=1; e<=v; e++) {
+x[8].NullBasedArray[e]=1;
+}
+int w = 8;
+for(e=4; e<=w; e++) {
+x[e].NullBasedArray[1]=1;
+}
+int y = 6;
+for(e=3; e<=y; e++) {
+x[e].NullBasedArray[9]=1;
+}
+int aa = 4;
+for(e=2; e<=aa; e++) {
+x[e].NullBasedArray[3]=1;
+}
+x[4].NullBasedArray[2]=1;
+x[2].NullBasedArray[8]=1;
+x[3].NullBasedArray[8]=1;
+x[3].NullBasedArray[5]=1;
+x[3].NullBasedArray[6]=1;
+x[4].NullBasedArray[5]=1;
+x[5].NullBasedArray[5]=1;
+Komek();
+obsy = 2;
+sony = 0;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_12()
+{
+jem1 = 8;
+jem2 = 9;
+int e, f, g;
+if (jem1>jem2) g = jem1; else g = jem2;
+int h = g;
+for(e=0; e<=h; e++) {
+int i = g;
+for(f=0; f<=i; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int l = jem1;
+for(e=1; e<=l; e++) {
+int o = jem2;
+for(f=1; f<=o; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[7].NullBasedArray[4]=4;
+n = 7;
+m = 4;
+x[5].NullBasedArray[3]=3;
+x[6].NullBasedArray[3]=3;
+x[6].NullBasedArray[4]=3;
+x[4].NullBasedArray[8]=5;
+x[3].NullBasedArray[3]=2;
+x[3].NullBasedArray[4]=2;
+x[3].NullBasedArray[5]=2;
+int r = 7;
+for(e=1; e<=r; e++) {
+x[e].NullBasedArray[9]=1;
+}
+int s = 8;
+for(e=6; e<=s; e++) {
+x[1].NullBasedArray[e]=1;
+}
+int v = 6;
+for(e=2; e<=v; e++) {
+x[2].NullBasedArray[e]=1;
+}
+int w = 8;
+for(e=4; e<=w; e++) {
+x[e].NullBasedArray[1]=1;
+}
+int y = 4;
+for(e=2; e<=y; e++) {
+x[4].NullBasedArray[e]=1;
+}
+x[3].NullBasedArray[2]=1;
+int aa = 6;
+for(e=2; e<=aa; e++) {
+x[8].NullBasedArray[e]=1;
+}
+int ab = 9;
+for(e=6; e<=ab; e++) {
+x[7].NullBasedArray[e]=1;
+}
+x[4].NullBasedArray[6]=1;
+x[6].NullBasedArray[5]=1;
+x[6].NullBasedArray[6]=1;
+Komek();
+obsy = 4;
+sony = 1;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_13()
+{
+jem1 = 7;
+jem2 = 9;
+int e, f, g;
+if (jem1>jem2) g = jem1; else g = jem2;
+int h = g;
+for(e=0; e<=h; e++) {
+int i = g;
+for(f=0; f<=i; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int l = jem1;
+for(e=1; e<=l; e++) {
+int o = jem2;
+for(f=1; f<=o; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[4].NullBasedArray[4]=4;
+n = 4;
+m = 4;
+x[3].NullBasedArray[3]=3;
+x[3].NullBasedArray[7]=3;
+x[5].NullBasedArray[6]=3;
+int r = 6;
+for(e=4; e<=r; e++) {
+x[e].NullBasedArray[5]=2;
+}
+x[3].NullBasedArray[5]=5;
+int s = 5;
+for(e=1; e<=s; e++) {
+x[e].NullBasedArray[1]=1;
+}
+int v = 4;
+for(e=2; e<=v; e++) {
+x[1].NullBasedArray[e]=1;
+}
+int w = 7;
+for(e=5; e<=w; e++) {
+x[e].NullBasedArray[3]=1;
+}
+x[5].NullBasedArray[2]=1;
+int y = 7;
+for(e=4; e<=y; e++) {
+x[7].NullBasedArray[e]=1;
+}
+int aa = 9;
+for(e=7; e<=aa; e++) {
+x[5].NullBasedArray[e]=1;
+}
+x[6].NullBasedArray[7]=1;
+int ab = 4;
+for(e=1; e<=ab; e++) {
+x[e].NullBasedArray[9]=1;
+}
+int ac = 8;
+for(e=6; e<=ac; e++) {
+x[1].NullBasedArray[e]=1;
+}
+int ad = 6;
+for(e=4; e<=ad; e++) {
+x[2].NullBasedArray[e]=1;
+}
+Komek();
+obsy = 4;
+sony = 1;
+step = 0;
+gutardy = 0;
+}
+public static void Dereje_14()
+{
+jem1 = 9;
+jem2 = 8;
+int e, f, g;
+if (jem1>jem2) g = jem1; else g = jem2;
+int h = g;
+for(e=0; e<=h; e++) {
+int i = g;
+for(f=0; f<=i; f++) {
+x[e].NullBasedArray[f]=1;
+}}
+int l = jem1;
+for(e=1; e<=l; e++) {
+int o = jem2;
+for(f=1; f<=o; f++) {
+x[e].NullBasedArray[f]=0;
+}}
+x[8].NullBasedArray[4]=4;
+n = 8;
+m = 4;
+int r = 5;
+for(e=3; e<=r; e++) {
+x[e].NullBasedArray[4]=3;
+}
+int s = 8;
+for(e=6; e<=s; e++) {
+x[e].NullBasedArray[2]=2;
+}
+int v = 9;
+for(e=2; e<=v; e++) {
+x[e].NullBasedArray[1]=1;
+}
+int w = 8;
+for(e=2; e<=w; e++) {
+x[9].NullBasedArray[e]=1;
+}
+int y = 8;
+for(e=3; e<=y; e++) {
+x[e].NullBasedArray[8]=1;
+}
+int aa = 4;
+for(e=2; e<=aa; e++) {
+x[2].NullBasedArray[e]=1;
+}
+int ab = 7;
+for(e=4; e<=ab; e++) {
+x[1].NullBasedArray[e]=1;
+}
+int ac = 5;
+for(e=3; e<=ac; e++) {
+x[6].NullBasedArray[e]=1;
+}
+int ad = 6;
+for(e=3; e<=ad; e++) {
+x[7].NullBasedArray[e]=1;
+}
+x[2].NullBasedArray[7]=1;
+x[3].NullBasedArray[7]=1;
+x[4].NullBasedArray[3]=1;
+x[4].NullBasedArray[5]=1;
+Komek();
+obsy = 3;
+sony = 0;
+step = 0;
+gutardy = 0;
+}
+public static void MouseDown(int x, int y, int mb)
+{
+int e, f, g;
+if (mb==1) {
+// This must match the "Täzeden" (restart) button rectangle that Komek draws (u, s, b11, w). If one
+// changes, the other has to change too, or the clicks miss the button.
+e = a12+  GraphABC.GraphABC.Window().Width / 15;
+f = e+  2*GraphABC.GraphABC.Window().Width / 15;
+g = b11+ GraphABC.GraphABC.Window().Height / 15;
+// nirede is 0 on the menu and 1 once a level is shown. It decides which set of buttons responds.
+if (x>=a3 && x<=a4 && y>=b3 && y<=b4 && nirede==0) c=1;
+if (x>=a5 && x<=a6 && y>=b5 && y<=b6 && nirede==0) c=2;
+if (x>=a7 && x<=a8 && y>=b7 && y<=b8 && nirede==0) c=3;
+if (x>=a9 && x<=a10 && y>=b9 && y<=b10 && nirede==0) c=4;
+if (x>=e && x<=f && y>=b11 && y<=g && nirede==1) c=5;
+}
+}
+public static void Indiki()
+{
+}
+public static void MouseUp(int x, int y, int mb)
+{
+if (mb==1) {
+// c is set by MouseDown, or to 1 after a win. Acting on release means a press and release over the
+// same button triggers it, and c is always cleared at the end.
+if (c==1) {
+// Repainting the background picture wipes the menu and any previous board before the level banner
+// is drawn in the title strip b1..b2 that bo set up.
+p = new ABCObjects.PictureABC(0,0,"1.png");
+nirede = 1;
+a11 = GraphABC.GraphABC.Window().Width / 3;
+kl = a11 / 8;
+a12= a11+  a11;
+b11= GraphABC.GraphABC.Window().Height / 5;
+b12= b11+  a11;
+a13 = a11;
+a14= a12;
+b13= b1;
+b14= b2;
+GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
+GraphABC.GraphABC.Rectangle(a13,b13,a14,b14);
+t=("Dereje № "+PABCSystem.PABCSystem.IntToStr(lv));
+GraphABC.GraphABC.TextOut((a13+a14)/2-GraphABC.GraphABC.TextWidth(t)/2,(b13+b14)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+if (lv==1) Dereje_1();
+if (lv==2) Dereje_2();
+if (lv==3) Dereje_3();
+if (lv==4) Dereje_4();
+if (lv==5) Dereje_5();
+if (lv==6) Dereje_6();
+if (lv==7) Dereje_7();
+if (lv==8) Dereje_8();
+if (lv==9) Dereje_9();
+if (lv==10) Dereje_10();
+if (lv==11) Dereje_11();
+if (lv==12) Dereje_12();
+if (lv==13) Dereje_13();
+if (lv==14) Dereje_14();
+}
+if (c==5) {
+// Restart after a win. The win already advanced lv, so lv is stepped back first and the finished
+// level is reloaded. gutardy is cleared so the keys work again.
+if (sony==obsy) {
+gutardy = 0;
+lv--;
+}
+if (lv==1) Dereje_1();
+if (lv==2) Dereje_2();
+if (lv==3) Dereje_3();
+if (lv==4) Dereje_4();
+if (lv==5) Dereje_5();
+if (lv==6) Dereje_6();
+if (lv==7) Dereje_7();
+if (lv==8) Dereje_8();
+if (lv==9) Dereje_9();
+if (lv==10) Dereje_10();
+if (lv==11) Dereje_11();
+if (lv==12) Dereje_12();
+if (lv==13) Dereje_13();
+if (lv==14) Dereje_14();
+}
+// Exit works only from the menu (nirede 0). During a level the same screen area does nothing.
+if (c==4 && nirede==0) GraphABC.GraphABC.CloseWindow();
+}
+c = 0;
+}
+public static void KeyDown(int key)
+{
+// gutardy is 1 from the moment a level is won until it is reloaded, so arrow keys are ignored in
+// between.
+if (gutardy != 1) {
+// Key codes are Windows virtual keys: 37 is left, 38 is up, 39 is right and 40 is down. n is the
+// player's row and m is the player's column.
+if (key==37) {
+// Cell codes, as the move rules use them: 0 is floor, 1 is wall, 2 is an empty target, 3 is a box,
+// 4 is the player on floor, 5 is a box on a target, and 6 is the player standing on a target.
+// Every branch needs the player's own cell to be 4 or 6, and walls (1) match no branch, so they
+// block.
+if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m-1]==0) {
+x[n].NullBasedArray[m-1]=4;
+x[n].NullBasedArray[m]=0;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m-1]==3 && x[n].NullBasedArray[m-2]==0) {
+x[n].NullBasedArray[m-1]=4;
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m-2]=3;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m-1]==3 && x[n].NullBasedArray[m-2]==2) {
+x[n].NullBasedArray[m-1]=4;
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m-2]=5;
+m--;
+sony++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m-1]==5 && x[n].NullBasedArray[m-2]==2) {
+x[n].NullBasedArray[m-1]=6;
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m-2]=5;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m-1]==5 && x[n].NullBasedArray[m-2]==0) {
+x[n].NullBasedArray[m-1]=6;
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m-2]=3;
+m--;
+step++;
+sony--;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m-1]==2) {
+x[n].NullBasedArray[m-1]=6;
+x[n].NullBasedArray[m]=0;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m-1]==5 && x[n].NullBasedArray[m-2]==2) {
+x[n].NullBasedArray[m-1]=6;
+// When the player leaves a cell coded 6, that cell goes back to 2, not 0, so the target is not
+// lost.
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m-2]=5;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m-1]==3 && x[n].NullBasedArray[m-2]==0) {
+x[n].NullBasedArray[m-1]=4;
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m-2]=3;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m-1]==0) {
+x[n].NullBasedArray[m-1]=4;
+x[n].NullBasedArray[m]=2;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m-1]==2) {
+x[n].NullBasedArray[m-1]=6;
+x[n].NullBasedArray[m]=2;
+m--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m-1]==3 && x[n].NullBasedArray[m-2]==2) {
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m-1]=4;
+x[n].NullBasedArray[m-2]=5;
+m--;
+sony++;
+step++;
+}
+}
+if (key==39) {
+if (x[n].NullBasedArray[m+1]==0 && x[n].NullBasedArray[m]==4) {
+x[n].NullBasedArray[m+1]=4;
+x[n].NullBasedArray[m]=0;
+m++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m+1]==3 && x[n].NullBasedArray[m+2]==2) {
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m+1]=4;
+x[n].NullBasedArray[m+2]=5;
+m++;
+sony++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m+1]==3 && x[n].NullBasedArray[m+2]==0) {
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m+1]=4;
+x[n].NullBasedArray[m+2]=3;
+m++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m+1]==2) {
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m+1]=6;
+m++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m+1]==5 && x[n].NullBasedArray[m+2]==0) {
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m+1]=6;
+x[n].NullBasedArray[m+2]=3;
+m++;
+step++;
+sony--;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n].NullBasedArray[m+1]==5 && x[n].NullBasedArray[m+2]==2) {
+x[n].NullBasedArray[m]=0;
+x[n].NullBasedArray[m+1]=6;
+x[n].NullBasedArray[m+2]=5;
+m++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m+1]==2) {
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m+1]=6;
+m++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m+1]==0) {
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m+1]=4;
+m++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m+1]==3 && x[n].NullBasedArray[m+2]==0) {
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m+1]=4;
+x[n].NullBasedArray[m+2]=3;
+m++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m+1]==3 && x[n].NullBasedArray[m+2]==2) {
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m+1]=4;
+x[n].NullBasedArray[m+2]=5;
+m++;
+sony++;
+step++;
+}
+}
+if (key==38) {
+if (x[n].NullBasedArray[m]==4 && x[n-1].NullBasedArray[m]==0) {
+x[n-1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=0;
+n--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n-1].NullBasedArray[m]==3 && x[n-2].NullBasedArray[m]==0) {
+x[n-1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=0;
+x[n-2].NullBasedArray[m]=3;
+n--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n-1].NullBasedArray[m]==3 && x[n-2].NullBasedArray[m]==2) {
+x[n-1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=0;
+x[n-2].NullBasedArray[m]=5;
+n--;
+sony++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n-1].NullBasedArray[m]==5 && x[n-2].NullBasedArray[m]==0) {
+x[n-1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=0;
+x[n-2].NullBasedArray[m]=3;
+n--;
+sony--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n-1].NullBasedArray[m]==2) {
+x[n-1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=0;
+n--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n-1].NullBasedArray[m]==0) {
+x[n-1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=2;
+n--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n-1].NullBasedArray[m]==2) {
+x[n-1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=2;
+n--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n-1].NullBasedArray[m]==5 && x[n-2].NullBasedArray[m]==2) {
+x[n-1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=2;
+x[n-2].NullBasedArray[m]=5;
+n--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n-1].NullBasedArray[m]==5 && x[n-2].NullBasedArray[m]==2) {
+x[n-1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=0;
+x[n-2].NullBasedArray[m]=5;
+n--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n-1].NullBasedArray[m]==5 && x[n-2].NullBasedArray[m]==0) {
+x[n-1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=2;
+x[n-2].NullBasedArray[m]=3;
+n--;
+sony--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n-1].NullBasedArray[m]==3 && x[n-2].NullBasedArray[m]==2) {
+x[n].NullBasedArray[m]=2;
+x[n-1].NullBasedArray[m]=4;
+x[n-2].NullBasedArray[m]=5;
+n--;
+sony++;
+step++;
+}
+}
+if (key==40) {
+if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==0) {
+x[n+1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=0;
+n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==2) {
+x[n+1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=0;
+n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==3 && x[n+2].NullBasedArray[m]==2) {
+x[n+1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=0;
+x[n+2].NullBasedArray[m]=5;
+n++;
+sony++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==3 && x[n+2].NullBasedArray[m]==0) {
+x[n+1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=0;
+x[n+2].NullBasedArray[m]=3;
+n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==5 && x[n+2].NullBasedArray[m]==0) {
+x[n+1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=0;
+x[n+2].NullBasedArray[m]=3;
+n++;
+step++;
+sony--;
+}
+else if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==5 && x[n+2].NullBasedArray[m]==2) {
+x[n+1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=0;
+x[n+2].NullBasedArray[m]=5;
+n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n+1].NullBasedArray[m]==2) {
+x[n+1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=2;
+n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n+1].NullBasedArray[m]==3 && x[n+2].NullBasedArray[m]==2) {
+x[n].NullBasedArray[m]=2;
+x[n+1].NullBasedArray[m]=4;
+x[n+2].NullBasedArray[m]=5;
+n++;
+sony++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n+1].NullBasedArray[m]==5 && x[n+2].NullBasedArray[m]==2) {
+x[n+1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=2;
+x[n+2].NullBasedArray[m]=5;
+n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n+1].NullBasedArray[m]==0) {
+x[n+1].NullBasedArray[m]=4;
+x[n].NullBasedArray[m]=2;
+n++;
+step++;
+}
+}
+// Only the 3x3 block around the new player position is redrawn. That is enough because a move
+// touches only the old cell (now one step behind) and, on a push, the box cell (now one step
+// ahead).
+Komek_2();
+// The level counts as won when every target holds a box. lv moves on at once, and c = 1 makes the
+// next left-button release anywhere load that level through MouseUp.
+if (sony==obsy) {
+gutardy = 1;
+// lv can go past 14. No level matches then, and the board is not reloaded.
+lv++;
+c = 1;
+}
+}
+}
+/// <summary>
+/// Draws the start menu and hooks up input. The four buttons are stacked, each shifted down by
+/// height/15 + height/12 from the previous one.
+/// </summary>
+public static void bo()
+{
+GraphABC.GraphABC.MaximizeWindow();
+p = new ABCObjects.PictureABC(0,0,"1.png");
+// The font scales with the window: a width of 1620 gives size 30.
+GraphABC.GraphABC.Font().Size= (GraphABC.GraphABC.Window().Width / 54);
+GraphABC.GraphABC.Font().Color= Color.Yellow;
+GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
+a1 = GraphABC.GraphABC.Window().Width / 4;
+a2 = GraphABC.GraphABC.Window().Width -a1;
+b1 = GraphABC.GraphABC.Window().Height / 30;
+b2 = b1 + GraphABC.GraphABC.Window().Height / 15;
+GraphABC.GraphABC.Rectangle(a1,b1,a2,b2);
+t=("Ýükçi");
+GraphABC.GraphABC.TextOut((a1+a2)/2-GraphABC.GraphABC.TextWidth(t)/2,(b1+b2)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+a3 = GraphABC.GraphABC.Window().Width / 3;
+a4 = GraphABC.GraphABC.Window().Width -a3;
+b3 = b1 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+b4 = b2 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(a3,b3,a4,b4);
+t=("Täze oýun");
+GraphABC.GraphABC.TextOut((a3+a4)/2-GraphABC.GraphABC.TextWidth(t)/2,(b3+b4)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+a5 = GraphABC.GraphABC.Window().Width / 3;
+a6 = GraphABC.GraphABC.Window().Width -a3;
+b5 = b3 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+b6 = b4 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(a5,b5,a6,b6);
+t=("Oýun barada");
+GraphABC.GraphABC.TextOut((a5+a6)/2-GraphABC.GraphABC.TextWidth(t)/2,(b5+b6)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+a7 = GraphABC.GraphABC.Window().Width / 3;
+a8 = GraphABC.GraphABC.Window().Width -a3;
+b7 = b5 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+b8 = b6 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(a7,b7,a8,b8);
+t=("Kömek");
+GraphABC.GraphABC.TextOut((a7+a8)/2-GraphABC.GraphABC.TextWidth(t)/2,(b7+b8)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+a9 = GraphABC.GraphABC.Window().Width / 3;
+a10 = GraphABC.GraphABC.Window().Width -a3;
+b9 = b7 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+b10 = b8 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(a9,b9,a10,b10);
+t=("Çykmak");
+GraphABC.GraphABC.TextOut((a9+a10)/2-GraphABC.GraphABC.TextWidth(t)/2,(b9+b10)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+int e = 10;
+// Sets rows and columns 0, 9 and 10 to wall as a frame, so the look-ahead at m±2 and n±2 stays
+// inside the grid for the 8x8 first level.
+for(a=0; a<=e; a++) {
+x[a].NullBasedArray[0]=1;
+x[a].NullBasedArray[9]=1;
+x[a].NullBasedArray[10]=1;
+x[0].NullBasedArray[a]=1;
+x[9].NullBasedArray[a]=1;
+x[10].NullBasedArray[a]=1;
+}
+// Play always starts at level 1. The handlers are attached last, so no click or key arrives before
+// the menu coordinates are set.
+lv = 1;
+GraphABC.GraphABC.OnMouseDown = MouseDown;
+GraphABC.GraphABC.OnMouseUp = MouseUp;
+GraphABC.GraphABC.OnKeyDown = KeyDown;
+}
+public static void bp()
+{
+// Runs the library start-up only once, because bn is set before the calls. The locale entries are
+// added before the implementation initializers run.
+if (!bn) {
+bn = true;
+PABCSystem.PABCSystem.IsConsoleApplication = false;
+PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
+PABCSystem_implementation______.PABCSystem_implementation______.ec();
+PABCExtensions_implementation______.PABCExtensions_implementation______.ef();
+__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.eg();
+GraphABCHelper_implementation______.GraphABCHelper_implementation______.eh();
+GraphABC_implementation______.GraphABC_implementation______.ei();
+ABCObjects_implementation______.ABCObjects_implementation______.ek();
+}
+}
+public static void bq()
+{
+t = "";
+// The grid is created only when it does not exist yet, so calling this again keeps the current
+// board contents.
+if (x==null) x = new at();
+}
+}
+}
