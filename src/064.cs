@@ -1637,4 +1637,33 @@ t = "";
 if (x==null) x = new at();
 }
 }
+/// <summary>
+/// The grid of cells: x[row].NullBasedArray[column], rows and columns 0..29, large enough for the
+/// 17 by 29 level and its wall fill.
+/// </summary>
+public class at
+{
+Setir[] setirler = new Setir[30];
+public at()
+{
+int e;
+for(e=0; e<=29; e++) {
+setirler[e] = new Setir();
+}
+}
+public Setir this[int e]
+{
+get { return setirler[e]; }
+}
+}
+public class Setir
+{
+public int[] NullBasedArray = new int[30];
+}
+public class bm : Attribute
+{
+public bm(int a, string b)
+{
+}
+}
 }

@@ -1,0 +1,48 @@
+// Stand-in for the PABCSystem system unit and the start-up and shut-down units that src/064.cs
+// calls: only the members it calls, written from those calls. The game needs nothing started or
+// shut down by these units, so their start-up and shut-down calls do nothing.
+using System;
+using System.Collections.Generic;
+
+namespace PABCSystem
+{
+public static class PABCSystem
+{
+public static bool IsConsoleApplication;
+public static Dictionary<string,object> __CONFIG__ = new Dictionary<string,object>();
+public static string IntToStr(int a)
+{
+return a.ToString();
+}
+}
+}
+namespace PABCSystem_implementation______
+{
+public static class PABCSystem_implementation______
+{
+public static void ec()
+{
+}
+public static void ee()
+{
+}
+}
+}
+namespace PABCExtensions_implementation______
+{
+public static class PABCExtensions_implementation______
+{
+public static void ef()
+{
+}
+}
+}
+namespace __RedirectIOMode_implementation______
+{
+public static class __RedirectIOMode_implementation______
+{
+public static void eg()
+{
+}
+}
+}
