@@ -1311,6 +1311,14 @@ m--;
 sony++;
 step++;
 }
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m-1]==5 && x[n].NullBasedArray[m-2]==0) {
+x[n].NullBasedArray[m-1]=6;
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m-2]=3;
+m--;
+sony--;
+step++;
+}
 }
 if (key==39) {
 if (x[n].NullBasedArray[m+1]==0 && x[n].NullBasedArray[m]==4) {
@@ -1380,6 +1388,21 @@ x[n].NullBasedArray[m+1]=4;
 x[n].NullBasedArray[m+2]=5;
 m++;
 sony++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m+1]==5 && x[n].NullBasedArray[m+2]==0) {
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m+1]=6;
+x[n].NullBasedArray[m+2]=3;
+m++;
+sony--;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n].NullBasedArray[m+1]==5 && x[n].NullBasedArray[m+2]==2) {
+x[n].NullBasedArray[m]=2;
+x[n].NullBasedArray[m+1]=6;
+x[n].NullBasedArray[m+2]=5;
+m++;
 step++;
 }
 }
@@ -1461,6 +1484,13 @@ n--;
 sony++;
 step++;
 }
+else if (x[n].NullBasedArray[m]==6 && x[n-1].NullBasedArray[m]==3 && x[n-2].NullBasedArray[m]==0) {
+x[n].NullBasedArray[m]=2;
+x[n-1].NullBasedArray[m]=4;
+x[n-2].NullBasedArray[m]=3;
+n--;
+step++;
+}
 }
 if (key==40) {
 if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==0) {
@@ -1530,6 +1560,21 @@ else if (x[n].NullBasedArray[m]==6 && x[n+1].NullBasedArray[m]==0) {
 x[n+1].NullBasedArray[m]=4;
 x[n].NullBasedArray[m]=2;
 n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n+1].NullBasedArray[m]==3 && x[n+2].NullBasedArray[m]==0) {
+x[n].NullBasedArray[m]=2;
+x[n+1].NullBasedArray[m]=4;
+x[n+2].NullBasedArray[m]=3;
+n++;
+step++;
+}
+else if (x[n].NullBasedArray[m]==6 && x[n+1].NullBasedArray[m]==5 && x[n+2].NullBasedArray[m]==0) {
+x[n+1].NullBasedArray[m]=6;
+x[n].NullBasedArray[m]=2;
+x[n+2].NullBasedArray[m]=3;
+n++;
+sony--;
 step++;
 }
 }
