@@ -1216,6 +1216,8 @@ if (lv==12) Dereje_12();
 if (lv==13) Dereje_13();
 if (lv==14) Dereje_14();
 }
+if (c==2) MessageBox.Show("Oýunda 14 dereje bar. Her derejede ähli ýükleri ýyldyzlaryň üstüne itekläň.","Oýun barada");
+if (c==3) MessageBox.Show("Ok düwmeleri bilen ýöräň we ýükleri itekläň. Ähli ýyldyzlar ýükli bolanda, indiki derejä geçmek üçin syçanyň çep düwmesine basyň. «Täzeden» derejäni täzeden başlaýar.","Kömek");
 // Exit works only from the menu (nirede 0). During a level the same screen area does nothing.
 if (c==4 && nirede==0) GraphABC.GraphABC.CloseWindow();
 }
