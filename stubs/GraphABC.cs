@@ -129,9 +129,6 @@ protected override void OnPaint(PaintEventArgs e)
 {
 e.Graphics.DrawImageUnscaled(bmp,0,0);
 }
-protected override void OnPaintBackground(PaintEventArgs e)
-{
-}
 // Arrow keys go to the program, not to moving the focus.
 protected override bool IsInputKey(Keys keyData)
 {
