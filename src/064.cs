@@ -1226,8 +1226,8 @@ c = 0;
 public static void KeyDown(int key)
 {
 // gutardy is 1 from the moment a level is won until it is reloaded, so arrow keys are ignored in
-// between.
-if (gutardy != 1) {
+// between. On the menu (nirede 0) no level is shown, so they are ignored there too.
+if (gutardy != 1 && nirede==1) {
 // Key codes are Windows virtual keys: 37 is left, 38 is up, 39 is right and 40 is down. n is the
 // player's row and m is the player's column.
 if (key==37) {

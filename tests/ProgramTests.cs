@@ -27,6 +27,8 @@ Program.bo();
 Program.nirede = 0;
 Program.c = 0;
 Program.gutardy = 0;
+Program.obsy = 0;
+Program.sony = 0;
 }
 static void Click(int x, int y)
 {
@@ -84,7 +86,10 @@ Assert.True(Program.b10<GraphABC.GraphABC.Window().Height);
 [Fact]
 public void New_game_lays_out_level_1()
 {
-NewGame();
+// An arrow key on the menu finishes no level, so the game still starts at level 1.
+Menu();
+Keys(Left);
+Click((Program.a3+Program.a4)/2,(Program.b3+Program.b4)/2);
 Assert.Equal(1,Program.nirede);
 AssertLevel1AsLaidOut();
 // The wall at row 1, column 5 is drawn yellow on the board.
