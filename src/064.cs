@@ -448,7 +448,7 @@ x[6].NullBasedArray[7]=1;
 x[6].NullBasedArray[8]=1;
 Komek();
 obsy = 5;
-// One box starts on a target (code 5 at row 4, column 8), so sony starts at 1 out of obsy 5.
+// One box starts on a target (code 5 at row 4, column 7), so sony starts at 1 out of obsy 5.
 sony = 1;
 step = 0;
 gutardy = 0;
