@@ -1,4 +1,4 @@
-// Stand-in for the ABCObjects graphics unit: only the members that src/064.cs calls, written from
+// Stand-in for the ABCObjects graphics unit: only the members that src/Program.cs calls, written from
 // those calls. Each object draws itself on the graphics window's canvas when it is made.
 using System;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Stand-in for the GraphABC graphics library: only the members that src/064.cs calls, written from
+// Stand-in for the GraphABC graphics library: only the members that src/Program.cs calls, written from
 // those calls. It draws on a bitmap that a Windows Forms window shows, and hands the window's mouse
 // and key events to the program's handlers.
 using System;

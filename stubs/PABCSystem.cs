@@ -1,4 +1,4 @@
-// Stand-in for the PABCSystem system unit and the start-up and shut-down units that src/064.cs
+// Stand-in for the PABCSystem system unit and the start-up and shut-down units that src/Program.cs
 // calls: only the members it calls, written from those calls. The game needs nothing started or
 // shut down by these units, so their start-up and shut-down calls do nothing.
 using System;
