@@ -65,14 +65,14 @@ public static ABCObjects.PictureABC p;
 public static at x;
 public static ABCObjects.StarABC z;
 public static ABCObjects.CircleABC krug;
-public static bool bn;
+public static bool librariesStarted;
 [STAThread] public static void Main()
 {
-// Order matters. bp prepares the libraries, bq creates the grid x, and bo draws the menu and
-// indexes x, so x must exist before bo runs.
-bp();
-bq();
-bo();
+// Order matters. StartLibraries prepares the libraries, CreateGrid creates the grid x, and
+// DrawMenu draws the menu and indexes x, so x must exist before DrawMenu runs.
+StartLibraries();
+CreateGrid();
+DrawMenu();
 GraphABC_implementation______.GraphABC_implementation______.ej();
 PABCSystem_implementation______.PABCSystem_implementation______.ee();
 }
@@ -263,8 +263,8 @@ GraphABC.GraphABC.Pen().Width= 1;
 }}
 }
 /// <summary>
-/// Levels 1 and 2 clear only the playing area. They rely on the wall frame that bo placed in rows
-/// and columns 0, 9 and 10, plus their own walls.
+/// Levels 1 and 2 clear only the playing area. They rely on the wall frame that DrawMenu placed in
+/// rows and columns 0, 9 and 10, plus their own walls.
 /// </summary>
 public static void Dereje_1()
 {
@@ -1163,7 +1163,7 @@ if (mb==1) {
 // same button triggers it, and c is always cleared at the end.
 if (c==1) {
 // Repainting the background picture wipes the menu and any previous board before the level banner
-// is drawn in the title strip b1..b2 that bo set up.
+// is drawn in the title strip b1..b2 that DrawMenu set up.
 p = new ABCObjects.PictureABC(0,0,"1.png");
 nirede = 1;
 a11 = GraphABC.GraphABC.Window().Width / 3;
@@ -1598,7 +1598,7 @@ c = 1;
 /// Draws the start menu and hooks up input. The four buttons are stacked, each shifted down by
 /// height/15 + height/12 from the previous one.
 /// </summary>
-public static void bo()
+public static void DrawMenu()
 {
 GraphABC.GraphABC.MaximizeWindow();
 p = new ABCObjects.PictureABC(0,0,"1.png");
@@ -1659,12 +1659,12 @@ GraphABC.GraphABC.OnMouseDown = MouseDown;
 GraphABC.GraphABC.OnMouseUp = MouseUp;
 GraphABC.GraphABC.OnKeyDown = KeyDown;
 }
-public static void bp()
+public static void StartLibraries()
 {
-// Runs the library start-up only once, because bn is set before the calls. The locale entries are
-// added before the implementation initializers run.
-if (!bn) {
-bn = true;
+// Runs the library start-up only once, because librariesStarted is set before the calls. The locale
+// entries are added before the implementation initializers run.
+if (!librariesStarted) {
+librariesStarted = true;
 PABCSystem.PABCSystem.IsConsoleApplication = false;
 PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
@@ -1676,7 +1676,7 @@ GraphABC_implementation______.GraphABC_implementation______.ei();
 ABCObjects_implementation______.ABCObjects_implementation______.ek();
 }
 }
-public static void bq()
+public static void CreateGrid()
 {
 t = "";
 // The grid is created only when it does not exist yet, so calling this again keeps the current

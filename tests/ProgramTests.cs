@@ -8,8 +8,8 @@ using Xunit;
 
 namespace d.Tests
 {
-// Plays the game through the handlers that bo hands to the graphics window, as a user's clicks and
-// arrow keys reach them.
+// Plays the game through the handlers that DrawMenu hands to the graphics window, as a user's clicks
+// and arrow keys reach them.
 public class ProgramTests
 {
 const int Left = 37;
@@ -21,9 +21,9 @@ static readonly int[] Level1 = { Left, Down, Up, Right, Right, Left, Up, Up, Dow
 // Starts the program as Main does, up to running the window, and goes back to the menu.
 static void Menu()
 {
-Program.bp();
-Program.bq();
-Program.bo();
+Program.StartLibraries();
+Program.CreateGrid();
+Program.DrawMenu();
 Program.nirede = 0;
 Program.c = 0;
 Program.gutardy = 0;
