@@ -11,7 +11,7 @@ using ABCObjects;
 
 namespace d
 {
-[bm(9,"\u0006System\u001ASystem.Collections.Generic\u0012System.Collections\tSystem.IO\u001ESystem.Runtime.InteropServices\u000ESystem.Drawing\u0018System.Drawing.Drawing2D\u0014System.Windows.Forms\u0010System.Threading")] public class Program
+[UsedNamespaces(9,"\u0006System\u001ASystem.Collections.Generic\u0012System.Collections\tSystem.IO\u001ESystem.Runtime.InteropServices\u000ESystem.Drawing\u0018System.Drawing.Drawing2D\u0014System.Windows.Forms\u0010System.Threading")] public class Program
 {
 public static int a;
 public static int b;
@@ -62,7 +62,7 @@ public static int gutardy;
 public static int jem;
 public static string t;
 public static ABCObjects.PictureABC p;
-public static at x;
+public static Grid x;
 public static ABCObjects.StarABC z;
 public static ABCObjects.CircleABC krug;
 public static bool librariesStarted;
@@ -1681,17 +1681,17 @@ public static void CreateGrid()
 t = "";
 // The grid is created only when it does not exist yet, so calling this again keeps the current
 // board contents.
-if (x==null) x = new at();
+if (x==null) x = new Grid();
 }
 }
 /// <summary>
 /// The grid of cells: x[row].NullBasedArray[column], rows and columns 0..29, large enough for the
 /// 17 by 29 level and its wall fill.
 /// </summary>
-public class at
+public class Grid
 {
 Setir[] setirler = new Setir[30];
-public at()
+public Grid()
 {
 int e;
 for(e=0; e<=29; e++) {
@@ -1707,9 +1707,10 @@ public class Setir
 {
 public int[] NullBasedArray = new int[30];
 }
-public class bm : Attribute
+// Names the namespaces the program uses: how many, then each one with its length in front.
+public class UsedNamespacesAttribute : Attribute
 {
-public bm(int a, string b)
+public UsedNamespacesAttribute(int count, string names)
 {
 }
 }
