@@ -73,8 +73,8 @@ public static bool librariesStarted;
 StartLibraries();
 CreateGrid();
 DrawMenu();
-GraphABC_implementation______.GraphABC_implementation______.ej();
-PABCSystem_implementation______.PABCSystem_implementation______.ee();
+GraphABC_implementation______.GraphABC_implementation______.Run();
+PABCSystem_implementation______.PABCSystem_implementation______.Finish();
 }
 /// <summary>
 /// Redraws the move counter and the cells around the player after a key press. Neighbours outside
@@ -1668,12 +1668,12 @@ librariesStarted = true;
 PABCSystem.PABCSystem.IsConsoleApplication = false;
 PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-PABCSystem_implementation______.PABCSystem_implementation______.ec();
-PABCExtensions_implementation______.PABCExtensions_implementation______.ef();
-__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.eg();
-GraphABCHelper_implementation______.GraphABCHelper_implementation______.eh();
-GraphABC_implementation______.GraphABC_implementation______.ei();
-ABCObjects_implementation______.ABCObjects_implementation______.ek();
+PABCSystem_implementation______.PABCSystem_implementation______.Start();
+PABCExtensions_implementation______.PABCExtensions_implementation______.Start();
+__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.Start();
+GraphABCHelper_implementation______.GraphABCHelper_implementation______.Start();
+GraphABC_implementation______.GraphABC_implementation______.Start();
+ABCObjects_implementation______.ABCObjects_implementation______.Start();
 }
 }
 public static void CreateGrid()

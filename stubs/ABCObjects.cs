@@ -43,7 +43,7 @@ namespace ABCObjects_implementation______
 public static class ABCObjects_implementation______
 {
 // ABCObjects draws on the canvas that GraphABC opens, so it has nothing of its own to start.
-public static void ek()
+public static void Start()
 {
 }
 }

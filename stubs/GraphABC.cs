@@ -99,7 +99,7 @@ public static class GraphABC_implementation______
 {
 // Opens the graphics window: a form and the canvas it shows, as large as the screen, so that the
 // program can draw before the window runs.
-public static void ei()
+public static void Start()
 {
 GraphABCHelper.GraphABCForm.bmp = new Bitmap(Screen.PrimaryScreen.Bounds.Width,Screen.PrimaryScreen.Bounds.Height);
 GraphABCHelper.GraphABCForm.g = Graphics.FromImage(GraphABCHelper.GraphABCForm.bmp);
@@ -107,7 +107,7 @@ GraphABCHelper.GraphABCForm.g.Clear(Color.White);
 GraphABCHelper.GraphABCForm.f = new GraphABCHelper.GraphABCForm();
 }
 // Runs the window until it is closed.
-public static void ej()
+public static void Run()
 {
 Application.Run(GraphABCHelper.GraphABCForm.f);
 }
@@ -159,7 +159,7 @@ namespace GraphABCHelper_implementation______
 public static class GraphABCHelper_implementation______
 {
 // The helper unit has nothing of its own to start.
-public static void eh()
+public static void Start()
 {
 }
 }

@@ -20,10 +20,10 @@ namespace PABCSystem_implementation______
 {
 public static class PABCSystem_implementation______
 {
-public static void ec()
+public static void Start()
 {
 }
-public static void ee()
+public static void Finish()
 {
 }
 }
@@ -32,7 +32,7 @@ namespace PABCExtensions_implementation______
 {
 public static class PABCExtensions_implementation______
 {
-public static void ef()
+public static void Start()
 {
 }
 }
@@ -41,7 +41,7 @@ namespace __RedirectIOMode_implementation______
 {
 public static class __RedirectIOMode_implementation______
 {
-public static void eg()
+public static void Start()
 {
 }
 }

@@ -216,7 +216,7 @@ Timer limit = new Timer { Interval = 20000 };
 limit.Tick += (s, e) => { limit.Stop(); Application.ExitThread(); };
 limit.Start();
 Stopwatch w = Stopwatch.StartNew();
-GraphABC_implementation______.GraphABC_implementation______.ej();
+GraphABC_implementation______.GraphABC_implementation______.Run();
 limit.Stop();
 Assert.True(w.ElapsedMilliseconds<20000);
 }
