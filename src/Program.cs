@@ -15,38 +15,38 @@ namespace d
 {
 public static int a;
 public static int b;
-public static int a1;
-public static int b1;
-public static int a2;
-public static int b2;
-public static int a3;
-public static int b3;
-public static int a4;
-public static int b4;
-public static int a5;
-public static int b5;
-public static int a6;
-public static int b6;
-public static int a7;
-public static int b7;
-public static int a8;
-public static int b8;
-public static int a9;
-public static int b9;
-public static int a10;
-public static int b10;
-public static int a11;
-public static int b11;
-public static int a12;
-public static int b12;
-public static int a13;
-public static int b13;
-public static int a14;
-public static int b14;
-public static int a15;
-public static int b15;
-public static int a16;
-public static int b16;
+public static int titleLeft;
+public static int titleTop;
+public static int titleRight;
+public static int titleBottom;
+public static int newGameLeft;
+public static int newGameTop;
+public static int newGameRight;
+public static int newGameBottom;
+public static int aboutLeft;
+public static int aboutTop;
+public static int aboutRight;
+public static int aboutBottom;
+public static int helpLeft;
+public static int helpTop;
+public static int helpRight;
+public static int helpBottom;
+public static int exitLeft;
+public static int exitTop;
+public static int exitRight;
+public static int exitBottom;
+public static int boardLeft;
+public static int boardTop;
+public static int boardRight;
+public static int boardBottom;
+public static int bannerLeft;
+public static int bannerTop;
+public static int bannerRight;
+public static int bannerBottom;
+public static int counterLeft;
+public static int counterTop;
+public static int counterRight;
+public static int counterBottom;
 public static int c;
 public static int nirede;
 public static int kl;
@@ -83,10 +83,10 @@ PABCSystem_implementation______.PABCSystem_implementation______.Finish();
 public static void Komek_2()
 {
 GraphABC.GraphABC.Brush().Color= Color.Cyan;
-GraphABC.GraphABC.Rectangle(a15,b15,a16,b16);
+GraphABC.GraphABC.Rectangle(counterLeft,counterTop,counterRight,counterBottom);
 GraphABC.GraphABC.Font().Color= Color.Black;
 t=("Ädim sany: "+PABCSystem.PABCSystem.IntToStr(step));
-GraphABC.GraphABC.TextOut((a15+a16)/2-GraphABC.GraphABC.TextWidth(t)/2,(b15+b16)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.TextOut((counterLeft+counterRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(counterTop+counterBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
 GraphABC.GraphABC.Font().Color= Color.Yellow;
 GraphABC.GraphABC.Brush().Color= Color.ForestGreen;
 GraphABC.GraphABC.Pen().Color= Color.ForestGreen;
@@ -106,10 +106,10 @@ if (e>jem1 || e<1) continue;
 int w = m+1;
 for(f=m-1; f<=w; f++) {
 if (f>jem2 || f<1) continue;
-g=a11+(f-1)*kl;
-h=b11+(e-1)*kl;
-i=a11+f*kl;
-l=b11+e*kl;
+g=boardLeft+(f-1)*kl;
+h=boardTop+(e-1)*kl;
+i=boardLeft+f*kl;
+l=boardTop+e*kl;
 GraphABC.GraphABC.Rectangle(g,h,i,l);
 }}
 GraphABC.GraphABC.Pen().Color= Color.Black;
@@ -119,10 +119,10 @@ if (e>jem1 || e<1) continue;
 int aa = m+1;
 for(f=m-1; f<=aa; f++) {
 if (f>jem2 || f<1) continue;
-g=a11+(f-1)*kl;
-h=b11+(e-1)*kl;
-i=a11+f*kl;
-l=b11+e*kl;
+g=boardLeft+(f-1)*kl;
+h=boardTop+(e-1)*kl;
+i=boardLeft+f*kl;
+l=boardTop+e*kl;
 if (x[e].NullBasedArray[f]==1) {
 GraphABC.GraphABC.Brush().Color= Color.Yellow;
 GraphABC.GraphABC.Rectangle(g,h,i,l);
@@ -135,7 +135,7 @@ o=(g+i)/2;
 r=h+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
 GraphABC.GraphABC.Pen().Color= Color.Yellow;
-GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
 krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
@@ -154,7 +154,7 @@ o=(g+i)/2;
 r=h+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.Gold;
 GraphABC.GraphABC.Pen().Color= Color.Black;
-GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
 krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
@@ -174,52 +174,52 @@ krug = new ABCObjects.CircleABC(o,r,kl/8,Color.Orange);
 }}
 }
 /// <summary>
-/// Draws a full level from x. The board is a square of side a11 = window width / 3, starting at
-/// (a11, window height / 5). Rows run down and columns run across.
+/// Draws a full level from x. The board is a square whose side, window width / 3, is also its left
+/// edge boardLeft; its top is window height / 5. Rows run down and columns run across.
 /// </summary>
 public static void Komek()
 {
 if (jem1>jem2) jem = jem1; else jem = jem2;
-a11 = GraphABC.GraphABC.Window().Width / 3;
-// Cell size fits the larger side into the square. For example, a width of 1500 gives a11 = 500,
-// and a 9-wide level gives kl = 55, so a 9x8 board uses 495 by 440 pixels.
-kl = a11 / jem;
-a12= a11+  a11;
-b11= GraphABC.GraphABC.Window().Height / 5;
-b12= b11+  a11;
+boardLeft = GraphABC.GraphABC.Window().Width / 3;
+// Cell size fits the larger side into the square. For example, a width of 1500 gives a side of
+// 500, and a 9-wide level gives kl = 55, so a 9x8 board uses 495 by 440 pixels.
+kl = boardLeft / jem;
+boardRight= boardLeft+  boardLeft;
+boardTop= GraphABC.GraphABC.Window().Height / 5;
+boardBottom= boardTop+  boardLeft;
 GraphABC.GraphABC.Brush().Color= Color.ForestGreen;
-GraphABC.GraphABC.Rectangle(a11,b11,a12,b12);
-a15 = a11;
-a16= a12;
+GraphABC.GraphABC.Rectangle(boardLeft,boardTop,boardRight,boardBottom);
+counterLeft = boardLeft;
+counterRight= boardRight;
 // The move counter box sits one fifteenth of the window height below the board and is as wide as
 // the board.
-b15= b12+  GraphABC.GraphABC.Window().Height / 15;
-b16= b15+  GraphABC.GraphABC.Window().Height / 15;
+counterTop= boardBottom+  GraphABC.GraphABC.Window().Height / 15;
+counterBottom= counterTop+  GraphABC.GraphABC.Window().Height / 15;
 GraphABC.GraphABC.Brush().Color= Color.Cyan;
-GraphABC.GraphABC.Rectangle(a15,b15,a16,b16);
+GraphABC.GraphABC.Rectangle(counterLeft,counterTop,counterRight,counterBottom);
 int e, f, g, h, i, l, o, r, s;
 // The restart button lies to the right of the board, width/15 from its edge and 2*width/15 wide.
-int u = a12+  GraphABC.GraphABC.Window().Width / 15;
+int u = boardRight+  GraphABC.GraphABC.Window().Width / 15;
 s= u+  2*GraphABC.GraphABC.Window().Width / 15;
-int w = b11+  GraphABC.GraphABC.Window().Height / 15;
-GraphABC.GraphABC.Rectangle(u,b11,s,w);
+int w = boardTop+  GraphABC.GraphABC.Window().Height / 15;
+GraphABC.GraphABC.Rectangle(u,boardTop,s,w);
 t=("Täzeden");
 GraphABC.GraphABC.Font().Color= Color.Black;
-GraphABC.GraphABC.TextOut((u+s)/2-GraphABC.GraphABC.TextWidth(t)/2,(b11+w)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.TextOut((u+s)/2-GraphABC.GraphABC.TextWidth(t)/2,(boardTop+w)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
 // The counter is reset and drawn here, so every level setter shows 0 moves even though it assigns
 // step after calling this.
 step = 0;
 t=("Ädim sany: "+PABCSystem.PABCSystem.IntToStr(step));
-GraphABC.GraphABC.TextOut((a15+a16)/2-GraphABC.GraphABC.TextWidth(t)/2,(b15+b16)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.TextOut((counterLeft+counterRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(counterTop+counterBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
 GraphABC.GraphABC.Font().Color= Color.Yellow;
 int y = jem1;
 for(e=1; e<=y; e++) {
 int aa = jem2;
 for(f=1; f<=aa; f++) {
-g=a11+(f-1)*kl;
-h=b11+(e-1)*kl;
-i=a11+f*kl;
-l=b11+e*kl;
+g=boardLeft+(f-1)*kl;
+h=boardTop+(e-1)*kl;
+i=boardLeft+f*kl;
+l=boardTop+e*kl;
 // The green board background is drawn once first, so floor cells (0) need no drawing of their own.
 if (x[e].NullBasedArray[f]==1) {
 GraphABC.GraphABC.Brush().Color= Color.Yellow;
@@ -233,7 +233,7 @@ o=(g+i)/2;
 r=h+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
 GraphABC.GraphABC.Pen().Color= Color.Yellow;
-GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
 krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
@@ -252,7 +252,7 @@ o=(g+i)/2;
 r=h+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.Gold;
 GraphABC.GraphABC.Pen().Color= Color.Black;
-GraphABC.GraphABC.Rectangle(a11+(f-1)*kl,b11+(e-1)*kl,a11+f*kl,b11+e*kl);
+GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
 krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
@@ -1140,17 +1140,17 @@ public static void MouseDown(int x, int y, int mb)
 {
 int e, f, g;
 if (mb==1) {
-// This must match the "Täzeden" (restart) button rectangle that Komek draws (u, s, b11, w). If one
+// This must match the "Täzeden" (restart) button rectangle that Komek draws (u, s, boardTop, w). If one
 // changes, the other has to change too, or the clicks miss the button.
-e = a12+  GraphABC.GraphABC.Window().Width / 15;
+e = boardRight+  GraphABC.GraphABC.Window().Width / 15;
 f = e+  2*GraphABC.GraphABC.Window().Width / 15;
-g = b11+ GraphABC.GraphABC.Window().Height / 15;
+g = boardTop+ GraphABC.GraphABC.Window().Height / 15;
 // nirede is 0 on the menu and 1 once a level is shown. It decides which set of buttons responds.
-if (x>=a3 && x<=a4 && y>=b3 && y<=b4 && nirede==0) c=1;
-if (x>=a5 && x<=a6 && y>=b5 && y<=b6 && nirede==0) c=2;
-if (x>=a7 && x<=a8 && y>=b7 && y<=b8 && nirede==0) c=3;
-if (x>=a9 && x<=a10 && y>=b9 && y<=b10 && nirede==0) c=4;
-if (x>=e && x<=f && y>=b11 && y<=g && nirede==1) c=5;
+if (x>=newGameLeft && x<=newGameRight && y>=newGameTop && y<=newGameBottom && nirede==0) c=1;
+if (x>=aboutLeft && x<=aboutRight && y>=aboutTop && y<=aboutBottom && nirede==0) c=2;
+if (x>=helpLeft && x<=helpRight && y>=helpTop && y<=helpBottom && nirede==0) c=3;
+if (x>=exitLeft && x<=exitRight && y>=exitTop && y<=exitBottom && nirede==0) c=4;
+if (x>=e && x<=f && y>=boardTop && y<=g && nirede==1) c=5;
 }
 }
 public static void Indiki()
@@ -1163,22 +1163,22 @@ if (mb==1) {
 // same button triggers it, and c is always cleared at the end.
 if (c==1) {
 // Repainting the background picture wipes the menu and any previous board before the level banner
-// is drawn in the title strip b1..b2 that DrawMenu set up.
+// is drawn in the title strip titleTop..titleBottom that DrawMenu set up.
 p = new ABCObjects.PictureABC(0,0,"1.png");
 nirede = 1;
-a11 = GraphABC.GraphABC.Window().Width / 3;
-kl = a11 / 8;
-a12= a11+  a11;
-b11= GraphABC.GraphABC.Window().Height / 5;
-b12= b11+  a11;
-a13 = a11;
-a14= a12;
-b13= b1;
-b14= b2;
+boardLeft = GraphABC.GraphABC.Window().Width / 3;
+kl = boardLeft / 8;
+boardRight= boardLeft+  boardLeft;
+boardTop= GraphABC.GraphABC.Window().Height / 5;
+boardBottom= boardTop+  boardLeft;
+bannerLeft = boardLeft;
+bannerRight= boardRight;
+bannerTop= titleTop;
+bannerBottom= titleBottom;
 GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
-GraphABC.GraphABC.Rectangle(a13,b13,a14,b14);
+GraphABC.GraphABC.Rectangle(bannerLeft,bannerTop,bannerRight,bannerBottom);
 t=("Dereje № "+PABCSystem.PABCSystem.IntToStr(lv));
-GraphABC.GraphABC.TextOut((a13+a14)/2-GraphABC.GraphABC.TextWidth(t)/2,(b13+b14)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.TextOut((bannerLeft+bannerRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(bannerTop+bannerBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
 if (lv==1) Dereje_1();
 if (lv==2) Dereje_2();
 if (lv==3) Dereje_3();
@@ -1606,41 +1606,41 @@ p = new ABCObjects.PictureABC(0,0,"1.png");
 GraphABC.GraphABC.Font().Size= (GraphABC.GraphABC.Window().Width / 54);
 GraphABC.GraphABC.Font().Color= Color.Yellow;
 GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
-a1 = GraphABC.GraphABC.Window().Width / 4;
-a2 = GraphABC.GraphABC.Window().Width -a1;
-b1 = GraphABC.GraphABC.Window().Height / 30;
-b2 = b1 + GraphABC.GraphABC.Window().Height / 15;
-GraphABC.GraphABC.Rectangle(a1,b1,a2,b2);
+titleLeft = GraphABC.GraphABC.Window().Width / 4;
+titleRight = GraphABC.GraphABC.Window().Width -titleLeft;
+titleTop = GraphABC.GraphABC.Window().Height / 30;
+titleBottom = titleTop + GraphABC.GraphABC.Window().Height / 15;
+GraphABC.GraphABC.Rectangle(titleLeft,titleTop,titleRight,titleBottom);
 t=("Ýükçi");
-GraphABC.GraphABC.TextOut((a1+a2)/2-GraphABC.GraphABC.TextWidth(t)/2,(b1+b2)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
-a3 = GraphABC.GraphABC.Window().Width / 3;
-a4 = GraphABC.GraphABC.Window().Width -a3;
-b3 = b1 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-b4 = b2 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-GraphABC.GraphABC.Rectangle(a3,b3,a4,b4);
+GraphABC.GraphABC.TextOut((titleLeft+titleRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(titleTop+titleBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+newGameLeft = GraphABC.GraphABC.Window().Width / 3;
+newGameRight = GraphABC.GraphABC.Window().Width -newGameLeft;
+newGameTop = titleTop + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+newGameBottom = titleBottom + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(newGameLeft,newGameTop,newGameRight,newGameBottom);
 t=("Täze oýun");
-GraphABC.GraphABC.TextOut((a3+a4)/2-GraphABC.GraphABC.TextWidth(t)/2,(b3+b4)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
-a5 = GraphABC.GraphABC.Window().Width / 3;
-a6 = GraphABC.GraphABC.Window().Width -a3;
-b5 = b3 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-b6 = b4 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-GraphABC.GraphABC.Rectangle(a5,b5,a6,b6);
+GraphABC.GraphABC.TextOut((newGameLeft+newGameRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(newGameTop+newGameBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+aboutLeft = GraphABC.GraphABC.Window().Width / 3;
+aboutRight = GraphABC.GraphABC.Window().Width -newGameLeft;
+aboutTop = newGameTop + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+aboutBottom = newGameBottom + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(aboutLeft,aboutTop,aboutRight,aboutBottom);
 t=("Oýun barada");
-GraphABC.GraphABC.TextOut((a5+a6)/2-GraphABC.GraphABC.TextWidth(t)/2,(b5+b6)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
-a7 = GraphABC.GraphABC.Window().Width / 3;
-a8 = GraphABC.GraphABC.Window().Width -a3;
-b7 = b5 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-b8 = b6 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-GraphABC.GraphABC.Rectangle(a7,b7,a8,b8);
+GraphABC.GraphABC.TextOut((aboutLeft+aboutRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(aboutTop+aboutBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+helpLeft = GraphABC.GraphABC.Window().Width / 3;
+helpRight = GraphABC.GraphABC.Window().Width -newGameLeft;
+helpTop = aboutTop + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+helpBottom = aboutBottom + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(helpLeft,helpTop,helpRight,helpBottom);
 t=("Kömek");
-GraphABC.GraphABC.TextOut((a7+a8)/2-GraphABC.GraphABC.TextWidth(t)/2,(b7+b8)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
-a9 = GraphABC.GraphABC.Window().Width / 3;
-a10 = GraphABC.GraphABC.Window().Width -a3;
-b9 = b7 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-b10 = b8 + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
-GraphABC.GraphABC.Rectangle(a9,b9,a10,b10);
+GraphABC.GraphABC.TextOut((helpLeft+helpRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(helpTop+helpBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+exitLeft = GraphABC.GraphABC.Window().Width / 3;
+exitRight = GraphABC.GraphABC.Window().Width -newGameLeft;
+exitTop = helpTop + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+exitBottom = helpBottom + GraphABC.GraphABC.Window().Height / 15+ GraphABC.GraphABC.Window().Height / 12;
+GraphABC.GraphABC.Rectangle(exitLeft,exitTop,exitRight,exitBottom);
 t=("Çykmak");
-GraphABC.GraphABC.TextOut((a9+a10)/2-GraphABC.GraphABC.TextWidth(t)/2,(b9+b10)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.TextOut((exitLeft+exitRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(exitTop+exitBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
 int e = 10;
 // Sets rows and columns 0, 9 and 10 to wall as a frame, so the look-ahead at m±2 and n±2 stays
 // inside the grid for the 8x8 first level.

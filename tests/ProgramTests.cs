@@ -42,12 +42,12 @@ foreach (int k in keys) GraphABC.GraphABC.OnKeyDown(k);
 static void NewGame()
 {
 Menu();
-Click((Program.a3+Program.a4)/2,(Program.b3+Program.b4)/2);
+Click((Program.newGameLeft+Program.newGameRight)/2,(Program.newGameTop+Program.newGameBottom)/2);
 }
 static void Restart()
 {
-int u = Program.a12+GraphABC.GraphABC.Window().Width/15;
-Click(u+GraphABC.GraphABC.Window().Width/15,Program.b11+GraphABC.GraphABC.Window().Height/30);
+int u = Program.boardRight+GraphABC.GraphABC.Window().Width/15;
+Click(u+GraphABC.GraphABC.Window().Width/15,Program.boardTop+GraphABC.GraphABC.Window().Height/30);
 }
 static Color Pixel(int x, int y)
 {
@@ -76,12 +76,12 @@ public void Start_draws_the_menu_in_a_window_filling_the_screen()
 Menu();
 Assert.Equal(Screen.PrimaryScreen.WorkingArea.Size,GraphABCHelper.GraphABCForm.f.Size);
 Assert.Equal(Color.FromArgb(0x2F,0x4F,0x4F).ToArgb(),Pixel(2,2).ToArgb());
-Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.a1+3,Program.b1+3).ToArgb());
-Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.a3+3,Program.b3+3).ToArgb());
-Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.a5+3,Program.b5+3).ToArgb());
-Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.a7+3,Program.b7+3).ToArgb());
-Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.a9+3,Program.b9+3).ToArgb());
-Assert.True(Program.b10<GraphABC.GraphABC.Window().Height);
+Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.titleLeft+3,Program.titleTop+3).ToArgb());
+Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.newGameLeft+3,Program.newGameTop+3).ToArgb());
+Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.aboutLeft+3,Program.aboutTop+3).ToArgb());
+Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.helpLeft+3,Program.helpTop+3).ToArgb());
+Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.exitLeft+3,Program.exitTop+3).ToArgb());
+Assert.True(Program.exitBottom<GraphABC.GraphABC.Window().Height);
 }
 [Fact]
 public void New_game_lays_out_level_1()
@@ -89,11 +89,11 @@ public void New_game_lays_out_level_1()
 // An arrow key on the menu finishes no level, so the game still starts at level 1.
 Menu();
 Keys(Left);
-Click((Program.a3+Program.a4)/2,(Program.b3+Program.b4)/2);
+Click((Program.newGameLeft+Program.newGameRight)/2,(Program.newGameTop+Program.newGameBottom)/2);
 Assert.Equal(1,Program.nirede);
 AssertLevel1AsLaidOut();
 // The wall at row 1, column 5 is drawn yellow on the board.
-Assert.Equal(Color.Yellow.ToArgb(),Pixel(Program.a11+4*Program.kl+Program.kl/2,Program.b11+Program.kl/2).ToArgb());
+Assert.Equal(Color.Yellow.ToArgb(),Pixel(Program.boardLeft+4*Program.kl+Program.kl/2,Program.boardTop+Program.kl/2).ToArgb());
 }
 [Fact]
 public void Arrows_walk_and_count_and_a_wall_blocks()
@@ -210,7 +210,7 @@ public void Cykmak_closes_the_window_and_ends_the_run()
 {
 Menu();
 Timer click = new Timer { Interval = 300 };
-click.Tick += (s, e) => { click.Stop(); Click((Program.a9+Program.a10)/2,(Program.b9+Program.b10)/2); };
+click.Tick += (s, e) => { click.Stop(); Click((Program.exitLeft+Program.exitRight)/2,(Program.exitTop+Program.exitBottom)/2); };
 click.Start();
 Timer limit = new Timer { Interval = 20000 };
 limit.Tick += (s, e) => { limit.Stop(); Application.ExitThread(); };
