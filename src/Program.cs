@@ -92,12 +92,12 @@ GraphABC.GraphABC.Brush().Color= Color.ForestGreen;
 GraphABC.GraphABC.Pen().Color= Color.ForestGreen;
 int e = 0;
 int f = 0;
-int g = 0;
-int h = 0;
-int i = 0;
-int l = 0;
-int o = 0;
-int r = 0;
+int left = 0;
+int top = 0;
+int right = 0;
+int bottom = 0;
+int cx = 0;
+int cy = 0;
 // First pass: every neighbour is filled green so the old picture of that cell is covered. Second
 // pass: the current content is drawn on top.
 int u = n+1;
@@ -106,11 +106,11 @@ if (e>jem1 || e<1) continue;
 int w = m+1;
 for(f=m-1; f<=w; f++) {
 if (f>jem2 || f<1) continue;
-g=boardLeft+(f-1)*kl;
-h=boardTop+(e-1)*kl;
-i=boardLeft+f*kl;
-l=boardTop+e*kl;
-GraphABC.GraphABC.Rectangle(g,h,i,l);
+left=boardLeft+(f-1)*kl;
+top=boardTop+(e-1)*kl;
+right=boardLeft+f*kl;
+bottom=boardTop+e*kl;
+GraphABC.GraphABC.Rectangle(left,top,right,bottom);
 }}
 GraphABC.GraphABC.Pen().Color= Color.Black;
 int y = n+1;
@@ -119,57 +119,57 @@ if (e>jem1 || e<1) continue;
 int aa = m+1;
 for(f=m-1; f<=aa; f++) {
 if (f>jem2 || f<1) continue;
-g=boardLeft+(f-1)*kl;
-h=boardTop+(e-1)*kl;
-i=boardLeft+f*kl;
-l=boardTop+e*kl;
+left=boardLeft+(f-1)*kl;
+top=boardTop+(e-1)*kl;
+right=boardLeft+f*kl;
+bottom=boardTop+e*kl;
 if (x[e].NullBasedArray[f]==1) {
 GraphABC.GraphABC.Brush().Color= Color.Yellow;
-GraphABC.GraphABC.Rectangle(g,h,i,l);
+GraphABC.GraphABC.Rectangle(left,top,right,bottom);
 }
 if (x[e].NullBasedArray[f]==2) {
-z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,4,Color.Yellow);
+z = new ABCObjects.StarABC((left+right)/2,(top+bottom)/2,kl/2,kl/8,4,Color.Yellow);
 }
 if (x[e].NullBasedArray[f]==3) {
-o=(g+i)/2;
-r=h+kl/2;
+cx=(left+right)/2;
+cy=top+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
 GraphABC.GraphABC.Pen().Color= Color.Yellow;
 GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
-krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+krug = new ABCObjects.CircleABC(cx,(top+cy)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
-GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Line(left,cy,right,cy);
 GraphABC.GraphABC.Pen().Color= Color.Black;
 GraphABC.GraphABC.Pen().Width= 1;
 }
 if (x[e].NullBasedArray[f]==4) {
-o=(g+i)/2;
-r=h+kl/7;
-z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,5,Color.Orange);
-krug = new ABCObjects.CircleABC(o,r,kl/8,Color.Orange);
+cx=(left+right)/2;
+cy=top+kl/7;
+z = new ABCObjects.StarABC((left+right)/2,(top+bottom)/2,kl/2,kl/8,5,Color.Orange);
+krug = new ABCObjects.CircleABC(cx,cy,kl/8,Color.Orange);
 }
 if (x[e].NullBasedArray[f]==5) {
-o=(g+i)/2;
-r=h+kl/2;
+cx=(left+right)/2;
+cy=top+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.Gold;
 GraphABC.GraphABC.Pen().Color= Color.Black;
 GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
-krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+krug = new ABCObjects.CircleABC(cx,(top+cy)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
-GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Line(left,cy,right,cy);
 GraphABC.GraphABC.Pen().Color= Color.Black;
 GraphABC.GraphABC.Pen().Width= 1;
 }
 // Player on a target: the yellow target star is drawn first, then the orange player star and head
 // over it.
 if (x[e].NullBasedArray[f]==6) {
-z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,4,Color.Yellow);
-o=(g+i)/2;
-r=h+kl/7;
-z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,5,Color.Orange);
-krug = new ABCObjects.CircleABC(o,r,kl/8,Color.Orange);
+z = new ABCObjects.StarABC((left+right)/2,(top+bottom)/2,kl/2,kl/8,4,Color.Yellow);
+cx=(left+right)/2;
+cy=top+kl/7;
+z = new ABCObjects.StarABC((left+right)/2,(top+bottom)/2,kl/2,kl/8,5,Color.Orange);
+krug = new ABCObjects.CircleABC(cx,cy,kl/8,Color.Orange);
 }
 }}
 }
@@ -197,15 +197,15 @@ counterTop= boardBottom+  GraphABC.GraphABC.Window().Height / 15;
 counterBottom= counterTop+  GraphABC.GraphABC.Window().Height / 15;
 GraphABC.GraphABC.Brush().Color= Color.Cyan;
 GraphABC.GraphABC.Rectangle(counterLeft,counterTop,counterRight,counterBottom);
-int e, f, g, h, i, l, o, r, s;
+int e, f, left, top, right, bottom, cx, cy, buttonRight;
 // The restart button lies to the right of the board, width/15 from its edge and 2*width/15 wide.
-int u = boardRight+  GraphABC.GraphABC.Window().Width / 15;
-s= u+  2*GraphABC.GraphABC.Window().Width / 15;
-int w = boardTop+  GraphABC.GraphABC.Window().Height / 15;
-GraphABC.GraphABC.Rectangle(u,boardTop,s,w);
+int buttonLeft = boardRight+  GraphABC.GraphABC.Window().Width / 15;
+buttonRight= buttonLeft+  2*GraphABC.GraphABC.Window().Width / 15;
+int buttonBottom = boardTop+  GraphABC.GraphABC.Window().Height / 15;
+GraphABC.GraphABC.Rectangle(buttonLeft,boardTop,buttonRight,buttonBottom);
 t=("Täzeden");
 GraphABC.GraphABC.Font().Color= Color.Black;
-GraphABC.GraphABC.TextOut((u+s)/2-GraphABC.GraphABC.TextWidth(t)/2,(boardTop+w)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
+GraphABC.GraphABC.TextOut((buttonLeft+buttonRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(boardTop+buttonBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
 // The counter is reset and drawn here, so every level setter shows 0 moves even though it assigns
 // step after calling this.
 step = 0;
@@ -216,47 +216,47 @@ int y = jem1;
 for(e=1; e<=y; e++) {
 int aa = jem2;
 for(f=1; f<=aa; f++) {
-g=boardLeft+(f-1)*kl;
-h=boardTop+(e-1)*kl;
-i=boardLeft+f*kl;
-l=boardTop+e*kl;
+left=boardLeft+(f-1)*kl;
+top=boardTop+(e-1)*kl;
+right=boardLeft+f*kl;
+bottom=boardTop+e*kl;
 // The green board background is drawn once first, so floor cells (0) need no drawing of their own.
 if (x[e].NullBasedArray[f]==1) {
 GraphABC.GraphABC.Brush().Color= Color.Yellow;
-GraphABC.GraphABC.Rectangle(g,h,i,l);
+GraphABC.GraphABC.Rectangle(left,top,right,bottom);
 }
 if (x[e].NullBasedArray[f]==2) {
-z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,4,Color.Yellow);
+z = new ABCObjects.StarABC((left+right)/2,(top+bottom)/2,kl/2,kl/8,4,Color.Yellow);
 }
 if (x[e].NullBasedArray[f]==3) {
-o=(g+i)/2;
-r=h+kl/2;
+cx=(left+right)/2;
+cy=top+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.SaddleBrown;
 GraphABC.GraphABC.Pen().Color= Color.Yellow;
 GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
-krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+krug = new ABCObjects.CircleABC(cx,(top+cy)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
-GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Line(left,cy,right,cy);
 GraphABC.GraphABC.Pen().Color= Color.Black;
 GraphABC.GraphABC.Pen().Width= 1;
 }
 if (x[e].NullBasedArray[f]==4) {
-o=(g+i)/2;
-r=h+kl/7;
-z = new ABCObjects.StarABC((g+i)/2,(h+l)/2,kl/2,kl/8,5,Color.Orange);
-krug = new ABCObjects.CircleABC(o,r,kl/8,Color.Orange);
+cx=(left+right)/2;
+cy=top+kl/7;
+z = new ABCObjects.StarABC((left+right)/2,(top+bottom)/2,kl/2,kl/8,5,Color.Orange);
+krug = new ABCObjects.CircleABC(cx,cy,kl/8,Color.Orange);
 }
 if (x[e].NullBasedArray[f]==5) {
-o=(g+i)/2;
-r=h+kl/2;
+cx=(left+right)/2;
+cy=top+kl/2;
 GraphABC.GraphABC.Brush().Color= Color.Gold;
 GraphABC.GraphABC.Pen().Color= Color.Black;
 GraphABC.GraphABC.Rectangle(boardLeft+(f-1)*kl,boardTop+(e-1)*kl,boardLeft+f*kl,boardTop+e*kl);
-krug = new ABCObjects.CircleABC(o,(h+r)/2,kl/8,Color.Yellow);
+krug = new ABCObjects.CircleABC(cx,(top+cy)/2,kl/8,Color.Yellow);
 GraphABC.GraphABC.Pen().Color= Color.Red;
 GraphABC.GraphABC.Pen().Width= 4;
-GraphABC.GraphABC.Line(g,r,i,r);
+GraphABC.GraphABC.Line(left,cy,right,cy);
 GraphABC.GraphABC.Pen().Color= Color.Black;
 GraphABC.GraphABC.Pen().Width= 1;
 }
@@ -1138,19 +1138,20 @@ gutardy = 0;
 }
 public static void MouseDown(int x, int y, int mb)
 {
-int e, f, g;
+int buttonLeft, buttonRight, buttonBottom;
 if (mb==1) {
-// This must match the "Täzeden" (restart) button rectangle that Komek draws (u, s, boardTop, w). If one
-// changes, the other has to change too, or the clicks miss the button.
-e = boardRight+  GraphABC.GraphABC.Window().Width / 15;
-f = e+  2*GraphABC.GraphABC.Window().Width / 15;
-g = boardTop+ GraphABC.GraphABC.Window().Height / 15;
+// This must match the "Täzeden" (restart) button rectangle that Komek draws (buttonLeft, boardTop,
+// buttonRight, buttonBottom). If one changes, the other has to change too, or the clicks miss the
+// button.
+buttonLeft = boardRight+  GraphABC.GraphABC.Window().Width / 15;
+buttonRight = buttonLeft+  2*GraphABC.GraphABC.Window().Width / 15;
+buttonBottom = boardTop+ GraphABC.GraphABC.Window().Height / 15;
 // nirede is 0 on the menu and 1 once a level is shown. It decides which set of buttons responds.
 if (x>=newGameLeft && x<=newGameRight && y>=newGameTop && y<=newGameBottom && nirede==0) c=1;
 if (x>=aboutLeft && x<=aboutRight && y>=aboutTop && y<=aboutBottom && nirede==0) c=2;
 if (x>=helpLeft && x<=helpRight && y>=helpTop && y<=helpBottom && nirede==0) c=3;
 if (x>=exitLeft && x<=exitRight && y>=exitTop && y<=exitBottom && nirede==0) c=4;
-if (x>=e && x<=f && y>=boardTop && y<=g && nirede==1) c=5;
+if (x>=buttonLeft && x<=buttonRight && y>=boardTop && y<=buttonBottom && nirede==1) c=5;
 }
 }
 public static void Indiki()
