@@ -100,11 +100,9 @@ int cx = 0;
 int cy = 0;
 // First pass: every neighbour is filled green so the old picture of that cell is covered. Second
 // pass: the current content is drawn on top.
-int u = n+1;
-for(e=n-1; e<=u; e++) {
+for(e=n-1; e<=n+1; e++) {
 if (e>jem1 || e<1) continue;
-int w = m+1;
-for(f=m-1; f<=w; f++) {
+for(f=m-1; f<=m+1; f++) {
 if (f>jem2 || f<1) continue;
 left=boardLeft+(f-1)*kl;
 top=boardTop+(e-1)*kl;
@@ -113,11 +111,9 @@ bottom=boardTop+e*kl;
 GraphABC.GraphABC.Rectangle(left,top,right,bottom);
 }}
 GraphABC.GraphABC.Pen().Color= Color.Black;
-int y = n+1;
-for(e=n-1; e<=y; e++) {
+for(e=n-1; e<=n+1; e++) {
 if (e>jem1 || e<1) continue;
-int aa = m+1;
-for(f=m-1; f<=aa; f++) {
+for(f=m-1; f<=m+1; f++) {
 if (f>jem2 || f<1) continue;
 left=boardLeft+(f-1)*kl;
 top=boardTop+(e-1)*kl;
@@ -212,10 +208,8 @@ step = 0;
 t=("Ädim sany: "+PABCSystem.PABCSystem.IntToStr(step));
 GraphABC.GraphABC.TextOut((counterLeft+counterRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(counterTop+counterBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
 GraphABC.GraphABC.Font().Color= Color.Yellow;
-int y = jem1;
-for(e=1; e<=y; e++) {
-int aa = jem2;
-for(f=1; f<=aa; f++) {
+for(e=1; e<=jem1; e++) {
+for(f=1; f<=jem2; f++) {
 left=boardLeft+(f-1)*kl;
 top=boardTop+(e-1)*kl;
 right=boardLeft+f*kl;
@@ -528,8 +522,7 @@ n = 3;
 m = 4;
 x[4].NullBasedArray[3]=3;
 x[5].NullBasedArray[3]=2;
-int o = jem1;
-for(e=1; e<=o; e++) {
+for(e=1; e<=jem1; e++) {
 x[e].NullBasedArray[1]=1;
 x[1].NullBasedArray[e]=1;
 x[jem1].NullBasedArray[e]=1;
@@ -588,8 +581,7 @@ x[4].NullBasedArray[9]=1;
 x[5].NullBasedArray[1]=1;
 x[5].NullBasedArray[6]=1;
 x[5].NullBasedArray[9]=1;
-int o = jem2;
-for(e=1; e<=o; e++) {
+for(e=1; e<=jem2; e++) {
 x[6].NullBasedArray[e]=1;
 }
 Komek();
@@ -622,8 +614,7 @@ n = 3;
 m = 7;
 x[3].NullBasedArray[6]=3;
 x[3].NullBasedArray[3]=2;
-int o = jem2;
-for(e=1; e<=o; e++) {
+for(e=1; e<=jem2; e++) {
 x[1].NullBasedArray[e]=1;
 }
 x[2].NullBasedArray[1]=1;
@@ -676,16 +667,13 @@ x[3].NullBasedArray[4]=2;
 x[3].NullBasedArray[6]=2;
 x[5].NullBasedArray[4]=2;
 x[5].NullBasedArray[6]=2;
-int o = jem1;
-for(e=1; e<=o; e++) {
+for(e=1; e<=jem1; e++) {
 x[e].NullBasedArray[8]=1;
 }
-int p = jem2;
-for(e=2; e<=p; e++) {
+for(e=2; e<=jem2; e++) {
 x[7].NullBasedArray[e]=1;
 }
-int q = jem2;
-for(e=2; e<=q; e++) {
+for(e=2; e<=jem2; e++) {
 x[1].NullBasedArray[e]=1;
 }
 x[2].NullBasedArray[2]=1;
@@ -726,79 +714,61 @@ n = 16;
 m = 4;
 x[15].NullBasedArray[3]=3;
 x[16].NullBasedArray[2]=2;
-int r = jem2;
-for(e=2; e<=r; e++) {
+for(e=2; e<=jem2; e++) {
 x[1].NullBasedArray[e]=1;
 }
-int s = jem1-2;
-for(e=1; e<=s; e++) {
+for(e=1; e<=jem1-2; e++) {
 x[e].NullBasedArray[2]=1;
 }
 x[15].NullBasedArray[1]=1;
 x[16].NullBasedArray[1]=1;
 x[17].NullBasedArray[1]=1;
-int v = jem2;
-for(e=2; e<=v; e++) {
+for(e=2; e<=jem2; e++) {
 x[17].NullBasedArray[e]=1;
 }
-int w = jem1;
-for(e=2; e<=w; e++) {
+for(e=2; e<=jem1; e++) {
 x[e].NullBasedArray[29]=1;
 }
-int y = 27;
-for(e=4; e<=y; e++) {
+for(e=4; e<=27; e++) {
 x[3].NullBasedArray[e]=1;
 }
-int aa = 15;
-for(e=4; e<=aa; e++) {
+for(e=4; e<=15; e++) {
 x[e].NullBasedArray[4]=1;
 }
-int ab = 15;
-for(e=4; e<=ab; e++) {
+for(e=4; e<=15; e++) {
 x[e].NullBasedArray[27]=1;
 }
-int ac = 25;
-for(e=6; e<=ac; e++) {
+for(e=6; e<=25; e++) {
 x[5].NullBasedArray[e]=1;
 }
-int ad = 16;
-for(e=5; e<=ad; e++) {
+for(e=5; e<=16; e++) {
 x[e].NullBasedArray[6]=1;
 }
-int ae = 26;
-for(e=8; e<=ae; e++) {
+for(e=8; e<=26; e++) {
 x[15].NullBasedArray[e]=1;
 }
-int af = 15;
-for(e=7; e<=af; e++) {
+for(e=7; e<=15; e++) {
 x[e].NullBasedArray[8]=1;
 }
-int ag = 13;
-for(e=5; e<=ag; e++) {
+for(e=5; e<=13; e++) {
 x[e].NullBasedArray[25]=1;
 }
-int ah = 23;
-for(e=9; e<=ah; e++) {
+for(e=9; e<=23; e++) {
 x[7].NullBasedArray[e]=1;
 }
-int ai = 24;
-for(e=10; e<=ai; e++) {
+for(e=10; e<=24; e++) {
 x[13].NullBasedArray[e]=1;
 }
-int aj = 12;
-for(e=9; e<=aj; e++) {
+for(e=9; e<=12; e++) {
 x[e].NullBasedArray[10]=1;
 }
-int ak = 11;
-for(e=8; e<=ak; e++) {
+for(e=8; e<=11; e++) {
 x[e].NullBasedArray[23]=1;
 }
-int al = 21;
-for(e=11; e<=al; e++) {
+for(e=11; e<=21; e++) {
 x[9].NullBasedArray[e]=1;
 }
-int am = 22;
-for(e=12; e<=am; e++) {
+for(e=12; e<=22; e++) {
 x[11].NullBasedArray[e]=1;
 }
 Komek();
@@ -834,28 +804,22 @@ x[5].NullBasedArray[9]=3;
 x[2].NullBasedArray[8]=2;
 x[3].NullBasedArray[8]=2;
 x[4].NullBasedArray[8]=2;
-int r = 9;
-for(e=1; e<=r; e++) {
+for(e=1; e<=9; e++) {
 x[8].NullBasedArray[e]=1;
 }
-int s = 7;
-for(e=1; e<=s; e++) {
+for(e=1; e<=7; e++) {
 x[4].NullBasedArray[e]=1;
 }
-int v = 8;
-for(e=4; e<=v; e++) {
+for(e=4; e<=8; e++) {
 x[e].NullBasedArray[1]=1;
 }
-int w = 6;
-for(e=1; e<=w; e++) {
+for(e=1; e<=6; e++) {
 x[e].NullBasedArray[11]=1;
 }
-int y = 3;
-for(e=1; e<=y; e++) {
+for(e=1; e<=3; e++) {
 x[e].NullBasedArray[7]=1;
 }
-int aa = 10;
-for(e=8; e<=aa; e++) {
+for(e=8; e<=10; e++) {
 x[1].NullBasedArray[e]=1;
 }
 x[7].NullBasedArray[9]=1;
@@ -897,28 +861,22 @@ x[4].NullBasedArray[7]=3;
 x[5].NullBasedArray[7]=3;
 x[5].NullBasedArray[3]=2;
 x[5].NullBasedArray[4]=2;
-int r = 8;
-for(e=3; e<=r; e++) {
+for(e=3; e<=8; e++) {
 x[1].NullBasedArray[e]=1;
 }
-int s = 9;
-for(e=4; e<=s; e++) {
+for(e=4; e<=9; e++) {
 x[7].NullBasedArray[e]=1;
 }
-int v = 4;
-for(e=1; e<=v; e++) {
+for(e=1; e<=4; e++) {
 x[8].NullBasedArray[e]=1;
 }
-int w = 8;
-for(e=4; e<=w; e++) {
+for(e=4; e<=8; e++) {
 x[e].NullBasedArray[1]=1;
 }
-int y = 6;
-for(e=3; e<=y; e++) {
+for(e=3; e<=6; e++) {
 x[e].NullBasedArray[9]=1;
 }
-int aa = 4;
-for(e=2; e<=aa; e++) {
+for(e=2; e<=4; e++) {
 x[e].NullBasedArray[3]=1;
 }
 x[4].NullBasedArray[2]=1;
@@ -962,33 +920,26 @@ x[4].NullBasedArray[8]=5;
 x[3].NullBasedArray[3]=2;
 x[3].NullBasedArray[4]=2;
 x[3].NullBasedArray[5]=2;
-int r = 7;
-for(e=1; e<=r; e++) {
+for(e=1; e<=7; e++) {
 x[e].NullBasedArray[9]=1;
 }
-int s = 8;
-for(e=6; e<=s; e++) {
+for(e=6; e<=8; e++) {
 x[1].NullBasedArray[e]=1;
 }
-int v = 6;
-for(e=2; e<=v; e++) {
+for(e=2; e<=6; e++) {
 x[2].NullBasedArray[e]=1;
 }
-int w = 8;
-for(e=4; e<=w; e++) {
+for(e=4; e<=8; e++) {
 x[e].NullBasedArray[1]=1;
 }
-int y = 4;
-for(e=2; e<=y; e++) {
+for(e=2; e<=4; e++) {
 x[4].NullBasedArray[e]=1;
 }
 x[3].NullBasedArray[2]=1;
-int aa = 6;
-for(e=2; e<=aa; e++) {
+for(e=2; e<=6; e++) {
 x[8].NullBasedArray[e]=1;
 }
-int ab = 9;
-for(e=6; e<=ab; e++) {
+for(e=6; e<=9; e++) {
 x[7].NullBasedArray[e]=1;
 }
 x[4].NullBasedArray[6]=1;
@@ -1024,43 +975,34 @@ m = 4;
 x[3].NullBasedArray[3]=3;
 x[3].NullBasedArray[7]=3;
 x[5].NullBasedArray[6]=3;
-int r = 6;
-for(e=4; e<=r; e++) {
+for(e=4; e<=6; e++) {
 x[e].NullBasedArray[5]=2;
 }
 x[3].NullBasedArray[5]=5;
-int s = 5;
-for(e=1; e<=s; e++) {
+for(e=1; e<=5; e++) {
 x[e].NullBasedArray[1]=1;
 }
-int v = 4;
-for(e=2; e<=v; e++) {
+for(e=2; e<=4; e++) {
 x[1].NullBasedArray[e]=1;
 }
-int w = 7;
-for(e=5; e<=w; e++) {
+for(e=5; e<=7; e++) {
 x[e].NullBasedArray[3]=1;
 }
 x[5].NullBasedArray[2]=1;
-int y = 7;
-for(e=4; e<=y; e++) {
+for(e=4; e<=7; e++) {
 x[7].NullBasedArray[e]=1;
 }
-int aa = 9;
-for(e=7; e<=aa; e++) {
+for(e=7; e<=9; e++) {
 x[5].NullBasedArray[e]=1;
 }
 x[6].NullBasedArray[7]=1;
-int ab = 4;
-for(e=1; e<=ab; e++) {
+for(e=1; e<=4; e++) {
 x[e].NullBasedArray[9]=1;
 }
-int ac = 8;
-for(e=6; e<=ac; e++) {
+for(e=6; e<=8; e++) {
 x[1].NullBasedArray[e]=1;
 }
-int ad = 6;
-for(e=4; e<=ad; e++) {
+for(e=4; e<=6; e++) {
 x[2].NullBasedArray[e]=1;
 }
 Komek();
@@ -1090,40 +1032,31 @@ x[e].NullBasedArray[f]=0;
 x[8].NullBasedArray[4]=4;
 n = 8;
 m = 4;
-int r = 5;
-for(e=3; e<=r; e++) {
+for(e=3; e<=5; e++) {
 x[e].NullBasedArray[4]=3;
 }
-int s = 8;
-for(e=6; e<=s; e++) {
+for(e=6; e<=8; e++) {
 x[e].NullBasedArray[2]=2;
 }
-int v = 9;
-for(e=2; e<=v; e++) {
+for(e=2; e<=9; e++) {
 x[e].NullBasedArray[1]=1;
 }
-int w = 8;
-for(e=2; e<=w; e++) {
+for(e=2; e<=8; e++) {
 x[9].NullBasedArray[e]=1;
 }
-int y = 8;
-for(e=3; e<=y; e++) {
+for(e=3; e<=8; e++) {
 x[e].NullBasedArray[8]=1;
 }
-int aa = 4;
-for(e=2; e<=aa; e++) {
+for(e=2; e<=4; e++) {
 x[2].NullBasedArray[e]=1;
 }
-int ab = 7;
-for(e=4; e<=ab; e++) {
+for(e=4; e<=7; e++) {
 x[1].NullBasedArray[e]=1;
 }
-int ac = 5;
-for(e=3; e<=ac; e++) {
+for(e=3; e<=5; e++) {
 x[6].NullBasedArray[e]=1;
 }
-int ad = 6;
-for(e=3; e<=ad; e++) {
+for(e=3; e<=6; e++) {
 x[7].NullBasedArray[e]=1;
 }
 x[2].NullBasedArray[7]=1;
@@ -1642,10 +1575,9 @@ exitBottom = helpBottom + GraphABC.GraphABC.Window().Height / 15+ GraphABC.Graph
 GraphABC.GraphABC.Rectangle(exitLeft,exitTop,exitRight,exitBottom);
 t=("Çykmak");
 GraphABC.GraphABC.TextOut((exitLeft+exitRight)/2-GraphABC.GraphABC.TextWidth(t)/2,(exitTop+exitBottom)/2-GraphABC.GraphABC.TextHeight(t)/2,t);
-int e = 10;
 // Sets rows and columns 0, 9 and 10 to wall as a frame, so the look-ahead at m±2 and n±2 stays
 // inside the grid for the 8x8 first level.
-for(a=0; a<=e; a++) {
+for(a=0; a<=10; a++) {
 x[a].NullBasedArray[0]=1;
 x[a].NullBasedArray[9]=1;
 x[a].NullBasedArray[10]=1;
