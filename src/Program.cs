@@ -1162,9 +1162,9 @@ public static void KeyDown(int key)
 // gutardy is 1 from the moment a level is won until it is reloaded, so arrow keys are ignored in
 // between. On the menu (nirede 0) no level is shown, so they are ignored there too.
 if (gutardy != 1 && nirede==1) {
-// Key codes are Windows virtual keys: 37 is left, 38 is up, 39 is right and 40 is down. n is the
-// player's row and m is the player's column.
-if (key==37) {
+// key is a Windows virtual key code, the number that Keys gives each key. n is the player's row and
+// m is the player's column.
+if (key==(int)Keys.Left) {
 // Cell codes, as the move rules use them: 0 is floor, 1 is wall, 2 is an empty target, 3 is a box,
 // 4 is the player on floor, 5 is a box on a target, and 6 is the player standing on a target.
 // Every branch needs the player's own cell to be 4 or 6, and walls (1) match no branch, so they
@@ -1256,7 +1256,7 @@ sony--;
 step++;
 }
 }
-if (key==39) {
+if (key==(int)Keys.Right) {
 if (x[n].NullBasedArray[m+1]==0 && x[n].NullBasedArray[m]==4) {
 x[n].NullBasedArray[m+1]=4;
 x[n].NullBasedArray[m]=0;
@@ -1342,7 +1342,7 @@ m++;
 step++;
 }
 }
-if (key==38) {
+if (key==(int)Keys.Up) {
 if (x[n].NullBasedArray[m]==4 && x[n-1].NullBasedArray[m]==0) {
 x[n-1].NullBasedArray[m]=4;
 x[n].NullBasedArray[m]=0;
@@ -1428,7 +1428,7 @@ n--;
 step++;
 }
 }
-if (key==40) {
+if (key==(int)Keys.Down) {
 if (x[n].NullBasedArray[m]==4 && x[n+1].NullBasedArray[m]==0) {
 x[n+1].NullBasedArray[m]=4;
 x[n].NullBasedArray[m]=0;

@@ -12,10 +12,10 @@ namespace d.Tests
 // and arrow keys reach them.
 public class ProgramTests
 {
-const int Left = 37;
-const int Up = 38;
-const int Right = 39;
-const int Down = 40;
+const int Left = (int)System.Windows.Forms.Keys.Left;
+const int Up = (int)System.Windows.Forms.Keys.Up;
+const int Right = (int)System.Windows.Forms.Keys.Right;
+const int Down = (int)System.Windows.Forms.Keys.Down;
 // Level 1 solved: every box ends on a target.
 static readonly int[] Level1 = { Left, Down, Up, Right, Right, Left, Up, Up, Down, Left, Left, Left };
 // Starts the program as Main does, up to running the window, and goes back to the menu.
