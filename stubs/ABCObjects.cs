@@ -9,32 +9,32 @@ public class PictureABC
 {
 public PictureABC(int x, int y, string file)
 {
-using (Image a = Image.FromFile(file)) {
-GraphABCHelper.GraphABCForm.g.DrawImage(a,x,y,a.Width,a.Height);
+using (Image image = Image.FromFile(file)) {
+GraphABCHelper.GraphABCForm.canvas.DrawImage(image,x,y,image.Width,image.Height);
 }
-GraphABCHelper.GraphABCForm.f.Invalidate();
+GraphABCHelper.GraphABCForm.form.Invalidate();
 }
 }
 public class StarABC
 {
 public StarABC(int x, int y, int r, int r1, int points, Color color)
 {
-PointF[] a = new PointF[2*points];
+PointF[] corners = new PointF[2*points];
 for(int e=0; e<2*points; e++) {
-double b = Math.PI*e/points-Math.PI/2;
-int c = (e%2==0) ? r : r1;
-a[e] = new PointF((float)(x+c*Math.Cos(b)),(float)(y+c*Math.Sin(b)));
+double angle = Math.PI*e/points-Math.PI/2;
+int radius = (e%2==0) ? r : r1;
+corners[e] = new PointF((float)(x+radius*Math.Cos(angle)),(float)(y+radius*Math.Sin(angle)));
 }
-using (SolidBrush d = new SolidBrush(color)) GraphABCHelper.GraphABCForm.g.FillPolygon(d,a);
-GraphABCHelper.GraphABCForm.f.Invalidate();
+using (SolidBrush fill = new SolidBrush(color)) GraphABCHelper.GraphABCForm.canvas.FillPolygon(fill,corners);
+GraphABCHelper.GraphABCForm.form.Invalidate();
 }
 }
 public class CircleABC
 {
 public CircleABC(int x, int y, int r, Color color)
 {
-using (SolidBrush d = new SolidBrush(color)) GraphABCHelper.GraphABCForm.g.FillEllipse(d,x-r,y-r,2*r,2*r);
-GraphABCHelper.GraphABCForm.f.Invalidate();
+using (SolidBrush fill = new SolidBrush(color)) GraphABCHelper.GraphABCForm.canvas.FillEllipse(fill,x-r,y-r,2*r,2*r);
+GraphABCHelper.GraphABCForm.form.Invalidate();
 }
 }
 }

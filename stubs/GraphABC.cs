@@ -23,8 +23,8 @@ public int Size = 10;
 }
 public class GraphABCWindow
 {
-public int Width { get { return GraphABCHelper.GraphABCForm.f.ClientSize.Width; } }
-public int Height { get { return GraphABCHelper.GraphABCForm.f.ClientSize.Height; } }
+public int Width { get { return GraphABCHelper.GraphABCForm.form.ClientSize.Width; } }
+public int Height { get { return GraphABCHelper.GraphABCForm.form.ClientSize.Height; } }
 }
 public static class GraphABC
 {
@@ -55,29 +55,29 @@ return window;
 }
 public static void MaximizeWindow()
 {
-GraphABCHelper.GraphABCForm.f.Bounds = Screen.PrimaryScreen.WorkingArea;
-GraphABCHelper.GraphABCForm.f.WindowState = FormWindowState.Maximized;
+GraphABCHelper.GraphABCForm.form.Bounds = Screen.PrimaryScreen.WorkingArea;
+GraphABCHelper.GraphABCForm.form.WindowState = FormWindowState.Maximized;
 }
 public static void CloseWindow()
 {
-GraphABCHelper.GraphABCForm.f.Close();
+GraphABCHelper.GraphABCForm.form.Close();
 }
 public static void Rectangle(int x1, int y1, int x2, int y2)
 {
-using (SolidBrush a = new SolidBrush(brush.Color)) GraphABCHelper.GraphABCForm.g.FillRectangle(a,x1,y1,x2-x1,y2-y1);
-using (System.Drawing.Pen a = new System.Drawing.Pen(pen.Color,pen.Width)) GraphABCHelper.GraphABCForm.g.DrawRectangle(a,x1,y1,x2-x1-1,y2-y1-1);
-GraphABCHelper.GraphABCForm.f.Invalidate();
+using (SolidBrush fill = new SolidBrush(brush.Color)) GraphABCHelper.GraphABCForm.canvas.FillRectangle(fill,x1,y1,x2-x1,y2-y1);
+using (System.Drawing.Pen outline = new System.Drawing.Pen(pen.Color,pen.Width)) GraphABCHelper.GraphABCForm.canvas.DrawRectangle(outline,x1,y1,x2-x1-1,y2-y1-1);
+GraphABCHelper.GraphABCForm.form.Invalidate();
 }
 public static void Line(int x1, int y1, int x2, int y2)
 {
-using (System.Drawing.Pen a = new System.Drawing.Pen(pen.Color,pen.Width)) GraphABCHelper.GraphABCForm.g.DrawLine(a,x1,y1,x2,y2);
-GraphABCHelper.GraphABCForm.f.Invalidate();
+using (System.Drawing.Pen line = new System.Drawing.Pen(pen.Color,pen.Width)) GraphABCHelper.GraphABCForm.canvas.DrawLine(line,x1,y1,x2,y2);
+GraphABCHelper.GraphABCForm.form.Invalidate();
 }
 public static void TextOut(int x, int y, string s)
 {
-using (System.Drawing.Font a = new System.Drawing.Font(FontFamily.GenericSansSerif,font.Size))
-using (SolidBrush b = new SolidBrush(font.Color)) GraphABCHelper.GraphABCForm.g.DrawString(s,a,b,x,y,StringFormat.GenericTypographic);
-GraphABCHelper.GraphABCForm.f.Invalidate();
+using (System.Drawing.Font face = new System.Drawing.Font(FontFamily.GenericSansSerif,font.Size))
+using (SolidBrush ink = new SolidBrush(font.Color)) GraphABCHelper.GraphABCForm.canvas.DrawString(s,face,ink,x,y,StringFormat.GenericTypographic);
+GraphABCHelper.GraphABCForm.form.Invalidate();
 }
 public static int TextWidth(string s)
 {
@@ -89,7 +89,7 @@ return Size(s).Height;
 }
 static System.Drawing.Size Size(string s)
 {
-using (System.Drawing.Font a = new System.Drawing.Font(FontFamily.GenericSansSerif,font.Size)) return GraphABCHelper.GraphABCForm.g.MeasureString(s,a,PointF.Empty,StringFormat.GenericTypographic).ToSize();
+using (System.Drawing.Font face = new System.Drawing.Font(FontFamily.GenericSansSerif,font.Size)) return GraphABCHelper.GraphABCForm.canvas.MeasureString(s,face,PointF.Empty,StringFormat.GenericTypographic).ToSize();
 }
 }
 }
@@ -102,14 +102,14 @@ public static class GraphABC_implementation______
 public static void Start()
 {
 GraphABCHelper.GraphABCForm.bmp = new Bitmap(Screen.PrimaryScreen.Bounds.Width,Screen.PrimaryScreen.Bounds.Height);
-GraphABCHelper.GraphABCForm.g = Graphics.FromImage(GraphABCHelper.GraphABCForm.bmp);
-GraphABCHelper.GraphABCForm.g.Clear(Color.White);
-GraphABCHelper.GraphABCForm.f = new GraphABCHelper.GraphABCForm();
+GraphABCHelper.GraphABCForm.canvas = Graphics.FromImage(GraphABCHelper.GraphABCForm.bmp);
+GraphABCHelper.GraphABCForm.canvas.Clear(Color.White);
+GraphABCHelper.GraphABCForm.form = new GraphABCHelper.GraphABCForm();
 }
 // Runs the window until it is closed.
 public static void Run()
 {
-Application.Run(GraphABCHelper.GraphABCForm.f);
+Application.Run(GraphABCHelper.GraphABCForm.form);
 }
 }
 }
@@ -117,9 +117,9 @@ namespace GraphABCHelper
 {
 public class GraphABCForm : Form
 {
-public static GraphABCForm f;
+public static GraphABCForm form;
 public static Bitmap bmp;
-public static Graphics g;
+public static Graphics canvas;
 public GraphABCForm()
 {
 DoubleBuffered = true;

@@ -10,9 +10,9 @@ public static class PABCSystem
 {
 public static bool IsConsoleApplication;
 public static Dictionary<string,object> __CONFIG__ = new Dictionary<string,object>();
-public static string IntToStr(int a)
+public static string IntToStr(int value)
 {
-return a.ToString();
+return value.ToString();
 }
 }
 }
