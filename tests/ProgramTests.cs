@@ -46,8 +46,8 @@ Click((Program.newGameLeft+Program.newGameRight)/2,(Program.newGameTop+Program.n
 }
 static void Restart()
 {
-int u = Program.boardRight+GraphABC.GraphABC.Window().Width/15;
-Click(u+GraphABC.GraphABC.Window().Width/15,Program.boardTop+GraphABC.GraphABC.Window().Height/30);
+int buttonLeft = Program.boardRight+GraphABC.GraphABC.Window().Width/15;
+Click(buttonLeft+GraphABC.GraphABC.Window().Width/15,Program.boardTop+GraphABC.GraphABC.Window().Height/30);
 }
 static Color Pixel(int x, int y)
 {
@@ -74,7 +74,7 @@ Assert.Equal(4,Program.obsy);
 public void Start_draws_the_menu_in_a_window_filling_the_screen()
 {
 Menu();
-Assert.Equal(Screen.PrimaryScreen.WorkingArea.Size,GraphABCHelper.GraphABCForm.f.Size);
+Assert.Equal(Screen.PrimaryScreen.WorkingArea.Size,GraphABCHelper.GraphABCForm.form.Size);
 Assert.Equal(Color.FromArgb(0x2F,0x4F,0x4F).ToArgb(),Pixel(2,2).ToArgb());
 Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.titleLeft+3,Program.titleTop+3).ToArgb());
 Assert.Equal(Color.SaddleBrown.ToArgb(),Pixel(Program.newGameLeft+3,Program.newGameTop+3).ToArgb());
@@ -135,21 +135,21 @@ new[] { 6,3,0, 2,4,3, 1,0 }, new[] { 6,3,2, 2,4,5, 1,1 }, new[] { 6,5,0, 2,6,3, 
 new[] { 4,1,0, 4,1,0, 0,0 }, new[] { 6,1,0, 6,1,0, 0,0 }, new[] { 4,3,1, 4,3,1, 0,0 }, new[] { 4,3,3, 4,3,3, 0,0 },
 new[] { 6,5,5, 6,5,5, 0,0 }, new[] { 6,3,1, 6,3,1, 0,0 } };
 NewGame();
-foreach (int[] d in dir) {
-foreach (int[] r in rules) {
+foreach (int[] arrow in dir) {
+foreach (int[] rule in rules) {
 Program.n = 5;
 Program.m = 5;
-Program.x[5].NullBasedArray[5] = r[0];
-Program.x[5+d[1]].NullBasedArray[5+d[2]] = r[1];
-Program.x[5+2*d[1]].NullBasedArray[5+2*d[2]] = r[2];
+Program.x[5].NullBasedArray[5] = rule[0];
+Program.x[5+arrow[1]].NullBasedArray[5+arrow[2]] = rule[1];
+Program.x[5+2*arrow[1]].NullBasedArray[5+2*arrow[2]] = rule[2];
 Program.step = 0;
 Program.sony = 1;
 Program.obsy = 9;
-Keys(d[0]);
-string where = "key "+d[0]+", cells "+r[0]+r[1]+r[2];
-Assert.True(r[3]==Cell(5,5) && r[4]==Cell(5+d[1],5+d[2]) && r[5]==Cell(5+2*d[1],5+2*d[2]),where);
-Assert.True(5+r[6]*d[1]==Program.n && 5+r[6]*d[2]==Program.m && r[6]==Program.step,where);
-Assert.True(1+r[7]==Program.sony,where);
+Keys(arrow[0]);
+string where = "key "+arrow[0]+", cells "+rule[0]+rule[1]+rule[2];
+Assert.True(rule[3]==Cell(5,5) && rule[4]==Cell(5+arrow[1],5+arrow[2]) && rule[5]==Cell(5+2*arrow[1],5+2*arrow[2]),where);
+Assert.True(5+rule[6]*arrow[1]==Program.n && 5+rule[6]*arrow[2]==Program.m && rule[6]==Program.step,where);
+Assert.True(1+rule[7]==Program.sony,where);
 }}
 }
 [Fact]
@@ -215,10 +215,10 @@ click.Start();
 Timer limit = new Timer { Interval = 20000 };
 limit.Tick += (s, e) => { limit.Stop(); Application.ExitThread(); };
 limit.Start();
-Stopwatch w = Stopwatch.StartNew();
+Stopwatch watch = Stopwatch.StartNew();
 GraphABC_implementation______.GraphABC_implementation______.Run();
 limit.Stop();
-Assert.True(w.ElapsedMilliseconds<20000);
+Assert.True(watch.ElapsedMilliseconds<20000);
 }
 }
 }
